@@ -1,7 +1,6 @@
 using Module.Plc.ModbusTcp.Model;
 using System;
 using System.Collections.Generic;
-using System.Runtime.Remoting.Messaging;
 
 namespace Module.Plc.ModbusTcp.Tool
 {

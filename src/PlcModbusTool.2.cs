@@ -1,11 +1,5 @@
 using RS.BLL;
 using RS.Common;
-using RS.Common.Enums;
-using RS.Common.Extensions;
-using RS.Common.MongoDB.Indexs;
-using RS.Common.MongoDB.MongoDBHelper;
-using RS.Common.RedisHelper;
-using RS.DBUtility;
 using RS.Model;
 using System;
 using System.Collections.Generic;

@@ -3,7 +3,6 @@ using Module.Plc.ModbusTcp.Model;
 using Monitor.LogService;
 using RS.BLL;
 using RS.Common;
-using RS.DBUtility;
 using RS.Model;
 using System;
 using System.Net.NetworkInformation;

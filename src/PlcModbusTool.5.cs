@@ -5,7 +5,6 @@ using HslCommunication.Core;
 using HslCommunication.ModBus;
 using System;
 using System.Threading;
-using RS.DBUtility;
 using RS.Common;
 using Monitor.LogService;
 namespace Module.Plc.ModbusTcp.Tool
@@ -21,7 +20,7 @@ namespace Module.Plc.ModbusTcp.Tool
             {
                 // While disconnected nothing is read and every value in Common keeps whatever it
                 // held from the last successful poll.
-                if (_connect_state == ConnectState.Connect)
+                if (_connect_state == ConnectState.Connected)
                 {
                     // This reads two holding registers, function code 3, starting at address 180,
                     // so the reply holds four bytes: the first word is station 1 and the second
@@ -278,7 +277,7 @@ namespace Module.Plc.ModbusTcp.Tool
                         // but for the unit screen only.
                         case "[单元]":
                             //2025-06-03
-                            if (_connect_state == ConnectState.Connect)
+                            if (_connect_state == ConnectState.Connected)
                             {
                                 // One input register is enough because all four stations pack
                                 // their two request bits into this single word.
@@ -762,7 +761,7 @@ namespace Module.Plc.ModbusTcp.Tool
             if (!conStation)
                 return false;
             bool result = false;
-            if (_connect_state == ConnectState.Connect)
+            if (_connect_state == ConnectState.Connected)
             {
                 // This reads one holding register, so location is meaningful only from 0 to 15.
                 OperateResult<byte[]> result1 = _client.Read("x=3;" + addr, 1);
@@ -819,7 +818,7 @@ namespace Module.Plc.ModbusTcp.Tool
             if (!conStation)
                 return 0;
             float result = 0;
-            if (_connect_state == ConnectState.Connect)
+            if (_connect_state == ConnectState.Connected)
             {
                 // The bytes within each 16-bit word are swapped, so B0 B1 B2 B3 at offset a become
                 // B1 B0 B3 B2. The caller must supply at least a+4 bytes.
@@ -851,7 +850,7 @@ namespace Module.Plc.ModbusTcp.Tool
             if (!conStation)
                 return 0;
             ushort result = 0;
-            if (_connect_state == ConnectState.Connect)
+            if (_connect_state == ConnectState.Connected)
             {
                 // This reads exactly one holding register at the given address.
                 OperateResult<byte[]> result2 = _client.Read("x=3;" + str, 1);
@@ -874,7 +873,7 @@ namespace Module.Plc.ModbusTcp.Tool
             // Unlike the other readers, this overload does not check conStation; it only checks
             // the connection state.
             uint result = 0;
-            if (_connect_state == ConnectState.Connect)
+            if (_connect_state == ConnectState.Connected)
             {
                 // Two registers are read, which gives four bytes that hold one 32-bit value.
                 OperateResult<byte[]> result2 = _client.Read("x=3;" + strAddress, 2);
@@ -907,7 +906,7 @@ namespace Module.Plc.ModbusTcp.Tool
             if (!conStation)
                 return 0;
             uint result = 0;
-            if (_connect_state == ConnectState.Connect)
+            if (_connect_state == ConnectState.Connected)
             {
                 // The bytes at a+2 and a+3 move to the front and the bytes at a and a+1 move to
                 // the back.
@@ -926,7 +925,7 @@ namespace Module.Plc.ModbusTcp.Tool
         public unsafe float ReadWriteRealStyle(string strAddress)
         {
             float result = 0f;
-            if (_connect_state == ConnectState.Connect)
+            if (_connect_state == ConnectState.Connected)
             {
                 // Two holding registers hold one 32-bit float.
                 OperateResult<byte[]> result3 = _client.Read("x=3;" + strAddress, 2);
@@ -968,7 +967,7 @@ namespace Module.Plc.ModbusTcp.Tool
             if (!conStation)
                 return false;
             bool result = false;
-            if (_connect_state == ConnectState.Connect)
+            if (_connect_state == ConnectState.Connected)
             {
                 // Function code 16 writes multiple registers, one for each element of
                 // writeContent, starting at addr. The result is true only when the library reports
@@ -996,7 +995,7 @@ namespace Module.Plc.ModbusTcp.Tool
             // A new byte array is filled with zeros by the runtime, and that is what makes this a
             // clearing write.
             byte[] content = new byte[length];
-            if (_connect_state == ConnectState.Connect)
+            if (_connect_state == ConnectState.Connected)
             {
                 OperateResult result1 = _client.Write("x=16;" + str, content);
                 if (result1.IsSuccess)

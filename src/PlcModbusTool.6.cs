@@ -20,7 +20,7 @@ namespace Module.Plc.ModbusTcp.Tool
             ushort writeUshortCode = 0x1234;
             byte setBitCode = 0x01;
 
-            if (_connect_state == Model.ConnectState.CONNECT)
+            if (_connect_state == Model.ConnectState.Connected)
             {
                 // This is a read-modify-write: the register is read with function code 3, one byte
                 // is replaced, and the word goes back with function code 6. A write by anyone else
@@ -71,7 +71,7 @@ namespace Module.Plc.ModbusTcp.Tool
             bool returnBool = false;
             ushort writeUshortCode = 0x1234;
             byte setBitCode = 0x01;
-            if (_connect_state == Model.ConnectState.CONNECT)
+            if (_connect_state == Model.ConnectState.Connected)
             {
                 // This is the same non-atomic read-modify-write as the high-byte version, but it
                 // works on the other half of the register.
@@ -125,7 +125,7 @@ namespace Module.Plc.ModbusTcp.Tool
             // 0x0000, and the registers receive {0x0000, 0x3F80}.
             ushort[] cmd_data = new ushort[2] { l16, h16 };
             bool returnBool = false;
-            if (_connect_state == Model.ConnectState.CONNECT)
+            if (_connect_state == Model.ConnectState.Connected)
             {
                 // Function code 16 writes both registers in one request, so the two halves of the
                 // value arrive together.
@@ -160,7 +160,7 @@ namespace Module.Plc.ModbusTcp.Tool
             cmd_data[1] = bytes[0];
             cmd_data[2] = bytes[3];
             cmd_data[3] = bytes[2];
-            if (_connect_state == Model.ConnectState.CONNECT)
+            if (_connect_state == Model.ConnectState.Connected)
             {
                 var writeres = _client.Write("x=16;" + addr, cmd_data);
 
@@ -176,7 +176,7 @@ namespace Module.Plc.ModbusTcp.Tool
         {
             if (!PlcModbusTool.conStation) return false;
             bool returnBool = false;
-            if (_connect_state == Model.ConnectState.CONNECT)
+            if (_connect_state == Model.ConnectState.Connected)
             {
                 // The string is written as UTF-8 bytes over as many registers as it needs,
                 // starting at addr. Any following registers are overwritten with no length check
@@ -194,7 +194,7 @@ namespace Module.Plc.ModbusTcp.Tool
         {
             if (!PlcModbusTool.conStation) return false;
             bool returnBool = false;
-            if (_connect_state == Model.ConnectState.CONNECT)
+            if (_connect_state == Model.ConnectState.Connected)
             {
                 // The value is written as one register with function code 6, and no read is done
                 // first, so all 16 bits are replaced.
@@ -219,7 +219,7 @@ namespace Module.Plc.ModbusTcp.Tool
             if (!PlcModbusTool.conStation) return false;
             bool returnBool = false;
             ushort writeUshortCode = 0x1234;
-            if (_connect_state == Model.ConnectState.CONNECT)
+            if (_connect_state == Model.ConnectState.Connected)
             {
                 // The register is read so that every bit outside the seven being set keeps its
                 // current value.
@@ -304,7 +304,7 @@ namespace Module.Plc.ModbusTcp.Tool
 
             ushort writeUshortCode = 0x1234;
             ushort p1 = 0x1234;
-            if (_connect_state == Model.ConnectState.CONNECT)
+            if (_connect_state == Model.ConnectState.Connected)
             {
 
                 var readRes = _client.Read("x=3;" + addr, /*寄存器数量*/1);
@@ -355,7 +355,7 @@ namespace Module.Plc.ModbusTcp.Tool
             ushort l16 = (ushort)((bytes[2] << 8) | bytes[3]);
             ushort[] cmd_data = new ushort[2] { l16, h16 };
             bool returnBool = false;
-            if (_connect_state == Model.ConnectState.CONNECT)
+            if (_connect_state == Model.ConnectState.Connected)
             {
                 var rs = _client.Write("x=16;" + addr, cmd_data);
                 if (rs.IsSuccess)

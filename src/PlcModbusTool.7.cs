@@ -1,13 +1,8 @@
 using HslCommunication;
 using HslCommunication.ModBus;
-using HslCommunication.Profinet.Inovance;
 using Module.Plc.ModbusTcp.Model;
 using Monitor.LogService;
 using RS.BLL;
-using RS.Common.Configuration;
-using RS.Common.DES;
-using RS.Common.Utilities;
-using RS.DBUtility;
 using RS.Model;
 using System;
 using System.Collections.Generic;

@@ -1,18 +1,11 @@
 using HslCommunication;
 using HslCommunication.ModBus;
-using HslCommunication.Profinet.Siemens;
-using HslCommunication.Profinet.Omron;
 using System;
 using System.Collections.Generic;
-using System.Net;
 using System.Threading;
 
 using RS.BLL;
-using RS.Common.Helper;
-using RS.Common.Utilities;
 using RS.Common;
-using RS.Common.Model;
-using RS.DBUtility;
 using RS.Model;
 using Module.Plc.ModbusTcp.Model;
 
