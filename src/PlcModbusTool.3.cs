@@ -149,16 +149,18 @@ namespace Module.Plc.ModbusTcp.Tool
         /// </summary>
         public void WriteHeartbeat()
         {
-            if (_connect_state == ConnectState.Connected)
+            while (true)
             {
-                // Writes once then sleeps one second and returns; it does not loop, so the
-                // heartbeat is sent only once per thread started.
-                byte On = 1;
-                // Writes the value 1 as a 16-bit register to address "x=6;1", station 6 register 1
-                // in HslCommunication's address syntax; the write result is not checked.
-                var Heartbeatstate = _client.Write("x=6;1", (short)On);
+                if (_connect_state == ConnectState.Connected)
+                {
+                    // Writes once a second, while connected, for as long as the process runs.
+                    byte On = 1;
+                    // Writes the value 1 as a 16-bit register to address "x=6;1", station 6 register 1
+                    // in HslCommunication's address syntax; the write result is not checked.
+                    var Heartbeatstate = _client.Write("x=6;1", (short)On);
+                }
+                Thread.Sleep(1000);
             }
-            Thread.Sleep(1000);
         }
     }
 }

@@ -235,6 +235,7 @@ namespace Module.Plc.ModbusTcp.Tool
                             {
                                 _connect_state = ConnectState.Connected;
                                 conStation = true;
+                                PLCArmTime = null;
                             }
                             if (connect.IsSuccess)
                             {

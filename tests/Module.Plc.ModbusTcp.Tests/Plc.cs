@@ -1,0 +1,60 @@
+using System;
+using System.Diagnostics;
+using System.Threading;
+using Module.Plc.ModbusTcp.Model;
+using Module.Plc.ModbusTcp.Tool;
+using PlcSimulator;
+using Xunit;
+
+namespace Module.Plc.ModbusTcp.Tests
+{
+    /// <summary>
+    /// The PLC stand-in on a free loopback port, and the library joined to it as the host joins it:
+    /// the static loops and the alarm loops are started once for the whole test run.
+    /// </summary>
+    static class Plc
+    {
+        public static readonly ModbusServer Server = Start();
+        static PlcModbusTool tool;
+
+        static ModbusServer Start()
+        {
+            var server = new ModbusServer(0);
+            server.Start();
+            return server;
+        }
+
+        /// <summary>Points the library at the stand-in and waits until the reconnect loop has the link up.</summary>
+        public static PlcModbusTool Connected()
+        {
+            var current = new PlcModbusTool("127.0.0.1", Server.Port);
+            if (tool == null)
+            {
+                tool = current;
+                PlcModbusTool.StartColDataThread();
+                tool.StartColDataThreadArm2();
+                tool.StartColDataThreadArm();
+            }
+            Until(() => PlcModbusTool.conStation && PlcModbusTool._connect_state == ConnectState.Connected);
+            return tool;
+        }
+
+        public static ushort[] Registers => Server.Registers;
+
+        /// <summary>Waits for a condition that the library's loops bring about; the shared lists are unlocked, so a read that races a loop is tried again.</summary>
+        public static void Until(Func<bool> condition, int seconds = 15)
+        {
+            var watch = Stopwatch.StartNew();
+            while (watch.Elapsed.TotalSeconds < seconds)
+            {
+                try
+                {
+                    if (condition()) return;
+                }
+                catch (Exception) { }
+                Thread.Sleep(50);
+            }
+            Assert.True(condition(), "condition not met within " + seconds + " s");
+        }
+    }
+}
