@@ -696,20 +696,20 @@ namespace Module.Plc.ModbusTcp.Tool
                     bool isScr1_list2_4031 = ((plcRegisterValue >> 14) & 1) != 0;
                     if (isScr1_list2_4031)
                     {
-                        alarmList.Add(CreatAlarmContentNoSave("SCR1报警", "[SCR1-WRN] 顶针等待位超时！", "SCR1", dateTime150));
-                        if (dateTime150 == null)
+                        alarmList.Add(CreatAlarmContentNoSave("SCR1报警", "[SCR1-WRN] 顶针等待位超时！", "SCR1", dateTime103));
+                        if (dateTime103 == null)
                         {
                             alarmListForSecs.Add("4031");
-                            dateTime150 = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                            dateTime103 = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                         }
                     }
                     else
                     {
-                        if (dateTime150 != null)
+                        if (dateTime103 != null)
                         {
                             alarmListForSecsSecure.Add("4031");
-                            CreatAlarmContent("SCR1报警", "[SCR1-WRN] 顶针等待位超时！", "SCR1", dateTime150);
-                            dateTime150 = null;
+                            CreatAlarmContent("SCR1报警", "[SCR1-WRN] 顶针等待位超时！", "SCR1", dateTime103);
+                            dateTime103 = null;
                         }
                     }
 
@@ -3151,7 +3151,7 @@ namespace Module.Plc.ModbusTcp.Tool
                     bool isRobot_4217 = ((plcRegisterValue >> 0) & 1) != 0;
                     if (isRobot_4217)
                     {
-                        alarmList.Add(CreatAlarmContentNoSave("Robot报警", "[RBT-ALM] Robot报警", "Robot掉线", dateTime139));
+                        alarmList.Add(CreatAlarmContentNoSave("Robot报警", "[RBT-ALM] Robot报警", "Robot", dateTime139));
                         if (dateTime139 == null)
                         {
                             alarmListForSecs.Add("4217");
@@ -3163,7 +3163,7 @@ namespace Module.Plc.ModbusTcp.Tool
                         if (dateTime139 != null)
                         {
                             alarmListForSecsSecure.Add("4217");
-                            CreatAlarmContent("Robot报警", "[RBT-ALM] Robot报警", "Robot掉线", dateTime139);
+                            CreatAlarmContent("Robot报警", "[RBT-ALM] Robot报警", "Robot", dateTime139);
                             dateTime139 = null;
                         }
                     }
@@ -3172,7 +3172,6 @@ namespace Module.Plc.ModbusTcp.Tool
                     bool isRobot_4218 = ((plcRegisterValue >> 1) & 1) != 0;
                     if (isRobot_4218)
                     {
-                        alarmListForSecs.Add("4218"); 
                         alarmList.Add(CreatAlarmContentNoSave("Robot报警", "[RBT-ALM] Robot掉线", "Robot", dateTime140));
                         if (dateTime140 == null)
                         {
@@ -3194,7 +3193,6 @@ namespace Module.Plc.ModbusTcp.Tool
                     bool isRobot_4219 = ((plcRegisterValue >> 2) & 1) != 0;
                     if (isRobot_4219)
                     {
-                        alarmListForSecs.Add("4219"); 
                         alarmList.Add(CreatAlarmContentNoSave("Robot报警", "[RBT-WRN] 上指真空异常", "Robot", dateTime141));
                         if (dateTime141 == null)
                         {

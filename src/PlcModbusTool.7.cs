@@ -191,6 +191,7 @@ namespace Module.Plc.ModbusTcp.Tool
         static string dateTime100 = null;
         static string dateTime101 = null;
         static string dateTime102 = null;
+        static string dateTime103 = null;
         static string dateTime104 = null;
         static string dateTime105 = null;
         static string dateTime106 = null;
