@@ -1253,9 +1253,6 @@ namespace Module.Plc.ModbusTcp.Tool
                             Common.stationRobot.upFingerLoaction = ReadWriteRealStyle(read.Content, 204);
                             Common.stationRobot.downFingerLoaction = ReadWriteRealStyle(read.Content, 208);
                             Common.stationRobot.rotateLocation = ReadWriteRealStyle(read.Content, 212);
-                            // upFingerLoaction is assigned from both 204 and 216. The value read
-                            // from 216 is the one left after each pass.
-                            Common.stationRobot.upFingerLoaction = ReadWriteRealStyle(read.Content, 216);
                             // Hand and auto speeds are at 250 and 252, after the take/put station
                             // and slot words at 240 through 246 and the arm choice at 248.
                             Common.stationRobot.F_HandSpeed = _client.ByteTransform.TransUInt16(read.Content,250);
@@ -1471,8 +1468,8 @@ namespace Module.Plc.ModbusTcp.Tool
                         // flag set. Otherwise the cached values stay as they were.
                         if (Common.CS1RecipeLoad || Common.CS2RecipeLoad)
                         {
-                            // Reads 3200 registers from address 6190, which gives 6400 bytes. Only
-                            // the first 718 bytes are decoded.
+                            // Reads 3200 registers from address 6190, which gives 6400 bytes: one
+                            // 2000-byte block per station, from 6190, 7190, 8190 and 9190.
                             OperateResult<byte[]> read = _client.Read("x=3;6190", 3200);
                             if (read.IsSuccess)
                             {
@@ -1512,110 +1509,110 @@ namespace Module.Plc.ModbusTcp.Tool
                                 Common.recipeContent1. scr1RecipeContent29 = _client.ByteTransform.TransUInt16(read.Content, 112);
                                 Common.recipeContent1.scr1RecipeContent30 = _client.ByteTransform.TransUInt16(read.Content, 116);
 
-                                // Each station's recipe starts 200 bytes after the previous one.
-                                // Station two's step n is at 200 + 4(n - 1), so step 30 is at 316.
-                                Common.recipeContent1.scr2RecipeContent1 = _client.ByteTransform.TransUInt16(read.Content, 200);
-                                Common.recipeContent1.scr2RecipeContent2 = _client.ByteTransform.TransUInt16(read.Content, 204);
-                                Common.recipeContent1.scr2RecipeContent3 = _client.ByteTransform.TransUInt16(read.Content, 208);
-                                Common.recipeContent1.scr2RecipeContent4 = _client.ByteTransform.TransUInt16(read.Content, 212);
-                                Common.recipeContent1.scr2RecipeContent5 = _client.ByteTransform.TransUInt16(read.Content, 216);
-                                Common.recipeContent1.scr2RecipeContent6 = _client.ByteTransform.TransUInt16(read.Content, 220);
-                                Common.recipeContent1.scr2RecipeContent7 = _client.ByteTransform.TransUInt16(read.Content, 224);
-                                Common.recipeContent1.scr2RecipeContent8 = _client.ByteTransform.TransUInt16(read.Content, 228);
+                                // Each station's recipe starts 2000 bytes after the previous one.
+                                // Station two's step n is at 2000 + 4(n - 1), so step 30 is at 2116.
+                                Common.recipeContent1.scr2RecipeContent1 = _client.ByteTransform.TransUInt16(read.Content, 2000);
+                                Common.recipeContent1.scr2RecipeContent2 = _client.ByteTransform.TransUInt16(read.Content, 2004);
+                                Common.recipeContent1.scr2RecipeContent3 = _client.ByteTransform.TransUInt16(read.Content, 2008);
+                                Common.recipeContent1.scr2RecipeContent4 = _client.ByteTransform.TransUInt16(read.Content, 2012);
+                                Common.recipeContent1.scr2RecipeContent5 = _client.ByteTransform.TransUInt16(read.Content, 2016);
+                                Common.recipeContent1.scr2RecipeContent6 = _client.ByteTransform.TransUInt16(read.Content, 2020);
+                                Common.recipeContent1.scr2RecipeContent7 = _client.ByteTransform.TransUInt16(read.Content, 2024);
+                                Common.recipeContent1.scr2RecipeContent8 = _client.ByteTransform.TransUInt16(read.Content, 2028);
 
-                                Common.recipeContent1.scr2RecipeContent9 = _client.ByteTransform.TransUInt16(read.Content, 232);
-                                Common.recipeContent1.scr2RecipeContent10 = _client.ByteTransform.TransUInt16(read.Content, 236);
-                                Common.recipeContent1.scr2RecipeContent11 = _client.ByteTransform.TransUInt16(read.Content, 240);
-                                Common.recipeContent1.scr2RecipeContent12 = _client.ByteTransform.TransUInt16(read.Content, 244);
-                                Common.recipeContent1.scr2RecipeContent13 = _client.ByteTransform.TransUInt16(read.Content, 248);
-                                Common.recipeContent1.scr2RecipeContent14 = _client.ByteTransform.TransUInt16(read.Content, 252);
-                                Common.recipeContent1.scr2RecipeContent15 = _client.ByteTransform.TransUInt16(read.Content, 256);
-                                Common.recipeContent1.scr2RecipeContent16 = _client.ByteTransform.TransUInt16(read.Content, 260);
+                                Common.recipeContent1.scr2RecipeContent9 = _client.ByteTransform.TransUInt16(read.Content, 2032);
+                                Common.recipeContent1.scr2RecipeContent10 = _client.ByteTransform.TransUInt16(read.Content, 2036);
+                                Common.recipeContent1.scr2RecipeContent11 = _client.ByteTransform.TransUInt16(read.Content, 2040);
+                                Common.recipeContent1.scr2RecipeContent12 = _client.ByteTransform.TransUInt16(read.Content, 2044);
+                                Common.recipeContent1.scr2RecipeContent13 = _client.ByteTransform.TransUInt16(read.Content, 2048);
+                                Common.recipeContent1.scr2RecipeContent14 = _client.ByteTransform.TransUInt16(read.Content, 2052);
+                                Common.recipeContent1.scr2RecipeContent15 = _client.ByteTransform.TransUInt16(read.Content, 2056);
+                                Common.recipeContent1.scr2RecipeContent16 = _client.ByteTransform.TransUInt16(read.Content, 2060);
 
-                                Common.recipeContent1.scr2RecipeContent17 = _client.ByteTransform.TransUInt16(read.Content, 264);
-                                Common.recipeContent1.scr2RecipeContent18 = _client.ByteTransform.TransUInt16(read.Content, 268);
-                                Common.recipeContent1.scr2RecipeContent19 = _client.ByteTransform.TransUInt16(read.Content, 272);
-                                Common.recipeContent1.scr2RecipeContent20 = _client.ByteTransform.TransUInt16(read.Content, 276);
-                                Common.recipeContent1.scr2RecipeContent21 = _client.ByteTransform.TransUInt16(read.Content, 280);
-                                Common.recipeContent1.scr2RecipeContent22 = _client.ByteTransform.TransUInt16(read.Content, 284);
-                                Common.recipeContent1.scr2RecipeContent23 = _client.ByteTransform.TransUInt16(read.Content, 288);
-                                Common.recipeContent1.scr2RecipeContent24 = _client.ByteTransform.TransUInt16(read.Content, 292);
+                                Common.recipeContent1.scr2RecipeContent17 = _client.ByteTransform.TransUInt16(read.Content, 2064);
+                                Common.recipeContent1.scr2RecipeContent18 = _client.ByteTransform.TransUInt16(read.Content, 2068);
+                                Common.recipeContent1.scr2RecipeContent19 = _client.ByteTransform.TransUInt16(read.Content, 2072);
+                                Common.recipeContent1.scr2RecipeContent20 = _client.ByteTransform.TransUInt16(read.Content, 2076);
+                                Common.recipeContent1.scr2RecipeContent21 = _client.ByteTransform.TransUInt16(read.Content, 2080);
+                                Common.recipeContent1.scr2RecipeContent22 = _client.ByteTransform.TransUInt16(read.Content, 2084);
+                                Common.recipeContent1.scr2RecipeContent23 = _client.ByteTransform.TransUInt16(read.Content, 2088);
+                                Common.recipeContent1.scr2RecipeContent24 = _client.ByteTransform.TransUInt16(read.Content, 2092);
 
-                                Common.recipeContent1.scr2RecipeContent25 = _client.ByteTransform.TransUInt16(read.Content, 296);
-                                Common.recipeContent1.scr2RecipeContent26 = _client.ByteTransform.TransUInt16(read.Content, 300);
-                                Common.recipeContent1.scr2RecipeContent27 = _client.ByteTransform.TransUInt16(read.Content, 304);
-                                Common.recipeContent1.scr2RecipeContent28 = _client.ByteTransform.TransUInt16(read.Content, 308);
-                                Common.recipeContent1.scr2RecipeContent29 = _client.ByteTransform.TransUInt16(read.Content, 312);
-                                Common.recipeContent1.scr2RecipeContent30 = _client.ByteTransform.TransUInt16(read.Content, 316);
-                                // Station three's recipe starts at 400. Its step 30 is at 516.
-                                Common.recipeContent1. scr3RecipeContent1 = _client.ByteTransform.TransUInt16(read.Content, 400);
-                                Common.recipeContent1. scr3RecipeContent2 = _client.ByteTransform.TransUInt16(read.Content, 404);
-                                Common.recipeContent1. scr3RecipeContent3 = _client.ByteTransform.TransUInt16(read.Content, 408);
-                                Common.recipeContent1. scr3RecipeContent4 = _client.ByteTransform.TransUInt16(read.Content, 412);
-                                Common.recipeContent1. scr3RecipeContent5 = _client.ByteTransform.TransUInt16(read.Content, 416);
-                                Common.recipeContent1. scr3RecipeContent6 = _client.ByteTransform.TransUInt16(read.Content, 420);
-                                Common.recipeContent1. scr3RecipeContent7 = _client.ByteTransform.TransUInt16(read.Content, 424);
-                                Common.recipeContent1. scr3RecipeContent8 = _client.ByteTransform.TransUInt16(read.Content, 428);
+                                Common.recipeContent1.scr2RecipeContent25 = _client.ByteTransform.TransUInt16(read.Content, 2096);
+                                Common.recipeContent1.scr2RecipeContent26 = _client.ByteTransform.TransUInt16(read.Content, 2100);
+                                Common.recipeContent1.scr2RecipeContent27 = _client.ByteTransform.TransUInt16(read.Content, 2104);
+                                Common.recipeContent1.scr2RecipeContent28 = _client.ByteTransform.TransUInt16(read.Content, 2108);
+                                Common.recipeContent1.scr2RecipeContent29 = _client.ByteTransform.TransUInt16(read.Content, 2112);
+                                Common.recipeContent1.scr2RecipeContent30 = _client.ByteTransform.TransUInt16(read.Content, 2116);
+                                // Station three's recipe starts at 4000. Its step 30 is at 4116.
+                                Common.recipeContent1. scr3RecipeContent1 = _client.ByteTransform.TransUInt16(read.Content, 4000);
+                                Common.recipeContent1. scr3RecipeContent2 = _client.ByteTransform.TransUInt16(read.Content, 4004);
+                                Common.recipeContent1. scr3RecipeContent3 = _client.ByteTransform.TransUInt16(read.Content, 4008);
+                                Common.recipeContent1. scr3RecipeContent4 = _client.ByteTransform.TransUInt16(read.Content, 4012);
+                                Common.recipeContent1. scr3RecipeContent5 = _client.ByteTransform.TransUInt16(read.Content, 4016);
+                                Common.recipeContent1. scr3RecipeContent6 = _client.ByteTransform.TransUInt16(read.Content, 4020);
+                                Common.recipeContent1. scr3RecipeContent7 = _client.ByteTransform.TransUInt16(read.Content, 4024);
+                                Common.recipeContent1. scr3RecipeContent8 = _client.ByteTransform.TransUInt16(read.Content, 4028);
 
-                                Common.recipeContent1. scr3RecipeContent9 = _client.ByteTransform.TransUInt16(read.Content, 432);
-                                Common.recipeContent1. scr3RecipeContent10 = _client.ByteTransform.TransUInt16(read.Content, 436);
-                                Common.recipeContent1. scr3RecipeContent11 = _client.ByteTransform.TransUInt16(read.Content, 440);
-                                Common.recipeContent1. scr3RecipeContent12 = _client.ByteTransform.TransUInt16(read.Content, 444);
-                                Common.recipeContent1. scr3RecipeContent13 = _client.ByteTransform.TransUInt16(read.Content, 448);
-                                Common.recipeContent1. scr3RecipeContent14 = _client.ByteTransform.TransUInt16(read.Content, 452);
-                                Common.recipeContent1. scr3RecipeContent15 = _client.ByteTransform.TransUInt16(read.Content, 456);
-                                Common.recipeContent1. scr3RecipeContent16 = _client.ByteTransform.TransUInt16(read.Content, 460);
+                                Common.recipeContent1. scr3RecipeContent9 = _client.ByteTransform.TransUInt16(read.Content, 4032);
+                                Common.recipeContent1. scr3RecipeContent10 = _client.ByteTransform.TransUInt16(read.Content, 4036);
+                                Common.recipeContent1. scr3RecipeContent11 = _client.ByteTransform.TransUInt16(read.Content, 4040);
+                                Common.recipeContent1. scr3RecipeContent12 = _client.ByteTransform.TransUInt16(read.Content, 4044);
+                                Common.recipeContent1. scr3RecipeContent13 = _client.ByteTransform.TransUInt16(read.Content, 4048);
+                                Common.recipeContent1. scr3RecipeContent14 = _client.ByteTransform.TransUInt16(read.Content, 4052);
+                                Common.recipeContent1. scr3RecipeContent15 = _client.ByteTransform.TransUInt16(read.Content, 4056);
+                                Common.recipeContent1. scr3RecipeContent16 = _client.ByteTransform.TransUInt16(read.Content, 4060);
 
-                                Common.recipeContent1. scr3RecipeContent17 = _client.ByteTransform.TransUInt16(read.Content, 464);
-                                Common.recipeContent1. scr3RecipeContent18 = _client.ByteTransform.TransUInt16(read.Content, 468);
-                                Common.recipeContent1. scr3RecipeContent19 = _client.ByteTransform.TransUInt16(read.Content, 472);
-                                Common.recipeContent1. scr3RecipeContent20 = _client.ByteTransform.TransUInt16(read.Content, 476);
-                                Common.recipeContent1. scr3RecipeContent21 = _client.ByteTransform.TransUInt16(read.Content, 480);
-                                Common.recipeContent1. scr3RecipeContent22 = _client.ByteTransform.TransUInt16(read.Content, 484);
-                                Common.recipeContent1. scr3RecipeContent23 = _client.ByteTransform.TransUInt16(read.Content, 488);
-                                Common.recipeContent1. scr3RecipeContent24 = _client.ByteTransform.TransUInt16(read.Content, 492);
+                                Common.recipeContent1. scr3RecipeContent17 = _client.ByteTransform.TransUInt16(read.Content, 4064);
+                                Common.recipeContent1. scr3RecipeContent18 = _client.ByteTransform.TransUInt16(read.Content, 4068);
+                                Common.recipeContent1. scr3RecipeContent19 = _client.ByteTransform.TransUInt16(read.Content, 4072);
+                                Common.recipeContent1. scr3RecipeContent20 = _client.ByteTransform.TransUInt16(read.Content, 4076);
+                                Common.recipeContent1. scr3RecipeContent21 = _client.ByteTransform.TransUInt16(read.Content, 4080);
+                                Common.recipeContent1. scr3RecipeContent22 = _client.ByteTransform.TransUInt16(read.Content, 4084);
+                                Common.recipeContent1. scr3RecipeContent23 = _client.ByteTransform.TransUInt16(read.Content, 4088);
+                                Common.recipeContent1. scr3RecipeContent24 = _client.ByteTransform.TransUInt16(read.Content, 4092);
 
-                                Common.recipeContent1. scr3RecipeContent25 = _client.ByteTransform.TransUInt16(read.Content, 496);
-                                Common.recipeContent1. scr3RecipeContent26 = _client.ByteTransform.TransUInt16(read.Content, 500);
-                                Common.recipeContent1. scr3RecipeContent27 = _client.ByteTransform.TransUInt16(read.Content, 504);
-                                Common.recipeContent1. scr3RecipeContent28 = _client.ByteTransform.TransUInt16(read.Content, 508);
-                                Common.recipeContent1. scr3RecipeContent29 = _client.ByteTransform.TransUInt16(read.Content, 512);
-                                Common.recipeContent1.scr3RecipeContent30 = _client.ByteTransform.TransUInt16(read.Content, 516);
+                                Common.recipeContent1. scr3RecipeContent25 = _client.ByteTransform.TransUInt16(read.Content, 4096);
+                                Common.recipeContent1. scr3RecipeContent26 = _client.ByteTransform.TransUInt16(read.Content, 4100);
+                                Common.recipeContent1. scr3RecipeContent27 = _client.ByteTransform.TransUInt16(read.Content, 4104);
+                                Common.recipeContent1. scr3RecipeContent28 = _client.ByteTransform.TransUInt16(read.Content, 4108);
+                                Common.recipeContent1. scr3RecipeContent29 = _client.ByteTransform.TransUInt16(read.Content, 4112);
+                                Common.recipeContent1.scr3RecipeContent30 = _client.ByteTransform.TransUInt16(read.Content, 4116);
 
-                                // Station four's recipe starts at 600. Its step 30 is at 716.
-                                Common.recipeContent1. scr4RecipeContent1 = _client.ByteTransform.TransUInt16(read.Content, 600);
-                                Common.recipeContent1. scr4RecipeContent2 = _client.ByteTransform.TransUInt16(read.Content, 604);
-                                Common.recipeContent1. scr4RecipeContent3 = _client.ByteTransform.TransUInt16(read.Content, 608);
-                                Common.recipeContent1. scr4RecipeContent4 = _client.ByteTransform.TransUInt16(read.Content, 612);
-                                Common.recipeContent1. scr4RecipeContent5 = _client.ByteTransform.TransUInt16(read.Content, 616);
-                                Common.recipeContent1. scr4RecipeContent6 = _client.ByteTransform.TransUInt16(read.Content, 620);
-                                Common.recipeContent1. scr4RecipeContent7 = _client.ByteTransform.TransUInt16(read.Content, 624);
-                                Common.recipeContent1. scr4RecipeContent8 = _client.ByteTransform.TransUInt16(read.Content, 628);
+                                // Station four's recipe starts at 6000. Its step 30 is at 6116.
+                                Common.recipeContent1. scr4RecipeContent1 = _client.ByteTransform.TransUInt16(read.Content, 6000);
+                                Common.recipeContent1. scr4RecipeContent2 = _client.ByteTransform.TransUInt16(read.Content, 6004);
+                                Common.recipeContent1. scr4RecipeContent3 = _client.ByteTransform.TransUInt16(read.Content, 6008);
+                                Common.recipeContent1. scr4RecipeContent4 = _client.ByteTransform.TransUInt16(read.Content, 6012);
+                                Common.recipeContent1. scr4RecipeContent5 = _client.ByteTransform.TransUInt16(read.Content, 6016);
+                                Common.recipeContent1. scr4RecipeContent6 = _client.ByteTransform.TransUInt16(read.Content, 6020);
+                                Common.recipeContent1. scr4RecipeContent7 = _client.ByteTransform.TransUInt16(read.Content, 6024);
+                                Common.recipeContent1. scr4RecipeContent8 = _client.ByteTransform.TransUInt16(read.Content, 6028);
 
-                                Common.recipeContent1. scr4RecipeContent9 =  _client.ByteTransform.TransUInt16(read.Content, 632);
-                                Common.recipeContent1. scr4RecipeContent10 = _client.ByteTransform.TransUInt16(read.Content, 636);
-                                Common.recipeContent1. scr4RecipeContent11 = _client.ByteTransform.TransUInt16(read.Content, 640);
-                                Common.recipeContent1. scr4RecipeContent12 = _client.ByteTransform.TransUInt16(read.Content, 644);
-                                Common.recipeContent1. scr4RecipeContent13 = _client.ByteTransform.TransUInt16(read.Content, 648);
-                                Common.recipeContent1. scr4RecipeContent14 = _client.ByteTransform.TransUInt16(read.Content, 652);
-                                Common.recipeContent1. scr4RecipeContent15 = _client.ByteTransform.TransUInt16(read.Content, 656);
-                                Common.recipeContent1. scr4RecipeContent16 = _client.ByteTransform.TransUInt16(read.Content, 660);
+                                Common.recipeContent1. scr4RecipeContent9 =  _client.ByteTransform.TransUInt16(read.Content, 6032);
+                                Common.recipeContent1. scr4RecipeContent10 = _client.ByteTransform.TransUInt16(read.Content, 6036);
+                                Common.recipeContent1. scr4RecipeContent11 = _client.ByteTransform.TransUInt16(read.Content, 6040);
+                                Common.recipeContent1. scr4RecipeContent12 = _client.ByteTransform.TransUInt16(read.Content, 6044);
+                                Common.recipeContent1. scr4RecipeContent13 = _client.ByteTransform.TransUInt16(read.Content, 6048);
+                                Common.recipeContent1. scr4RecipeContent14 = _client.ByteTransform.TransUInt16(read.Content, 6052);
+                                Common.recipeContent1. scr4RecipeContent15 = _client.ByteTransform.TransUInt16(read.Content, 6056);
+                                Common.recipeContent1. scr4RecipeContent16 = _client.ByteTransform.TransUInt16(read.Content, 6060);
 
-                                Common.recipeContent1. scr4RecipeContent17= _client.ByteTransform.TransUInt16(read.Content, 664);
-                                Common.recipeContent1. scr4RecipeContent18 = _client.ByteTransform.TransUInt16(read.Content, 668);
-                                Common.recipeContent1. scr4RecipeContent19 = _client.ByteTransform.TransUInt16(read.Content, 672);
-                                Common.recipeContent1. scr4RecipeContent20 = _client.ByteTransform.TransUInt16(read.Content, 676);
-                                Common.recipeContent1. scr4RecipeContent21 = _client.ByteTransform.TransUInt16(read.Content, 680);
-                                Common.recipeContent1. scr4RecipeContent22 = _client.ByteTransform.TransUInt16(read.Content, 684);
-                                Common.recipeContent1. scr4RecipeContent23 = _client.ByteTransform.TransUInt16(read.Content, 688);
-                                Common.recipeContent1. scr4RecipeContent24 = _client.ByteTransform.TransUInt16(read.Content, 692);
+                                Common.recipeContent1. scr4RecipeContent17= _client.ByteTransform.TransUInt16(read.Content, 6064);
+                                Common.recipeContent1. scr4RecipeContent18 = _client.ByteTransform.TransUInt16(read.Content, 6068);
+                                Common.recipeContent1. scr4RecipeContent19 = _client.ByteTransform.TransUInt16(read.Content, 6072);
+                                Common.recipeContent1. scr4RecipeContent20 = _client.ByteTransform.TransUInt16(read.Content, 6076);
+                                Common.recipeContent1. scr4RecipeContent21 = _client.ByteTransform.TransUInt16(read.Content, 6080);
+                                Common.recipeContent1. scr4RecipeContent22 = _client.ByteTransform.TransUInt16(read.Content, 6084);
+                                Common.recipeContent1. scr4RecipeContent23 = _client.ByteTransform.TransUInt16(read.Content, 6088);
+                                Common.recipeContent1. scr4RecipeContent24 = _client.ByteTransform.TransUInt16(read.Content, 6092);
 
-                                Common.recipeContent1. scr4RecipeContent25 = _client.ByteTransform.TransUInt16(read.Content, 696);
-                                Common.recipeContent1. scr4RecipeContent26 = _client.ByteTransform.TransUInt16(read.Content, 700);
-                                Common.recipeContent1. scr4RecipeContent27 = _client.ByteTransform.TransUInt16(read.Content, 704);
-                                Common.recipeContent1. scr4RecipeContent28 = _client.ByteTransform.TransUInt16(read.Content, 708);
-                                Common.recipeContent1. scr4RecipeContent29 = _client.ByteTransform.TransUInt16(read.Content, 712);
-                                Common.recipeContent1.scr4RecipeContent30 = _client.ByteTransform.TransUInt16(read.Content, 716);
+                                Common.recipeContent1. scr4RecipeContent25 = _client.ByteTransform.TransUInt16(read.Content, 6096);
+                                Common.recipeContent1. scr4RecipeContent26 = _client.ByteTransform.TransUInt16(read.Content, 6100);
+                                Common.recipeContent1. scr4RecipeContent27 = _client.ByteTransform.TransUInt16(read.Content, 6104);
+                                Common.recipeContent1. scr4RecipeContent28 = _client.ByteTransform.TransUInt16(read.Content, 6108);
+                                Common.recipeContent1. scr4RecipeContent29 = _client.ByteTransform.TransUInt16(read.Content, 6112);
+                                Common.recipeContent1.scr4RecipeContent30 = _client.ByteTransform.TransUInt16(read.Content, 6116);
                             }
                         }
                     }

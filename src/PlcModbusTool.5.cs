@@ -823,7 +823,6 @@ namespace Module.Plc.ModbusTcp.Tool
                 // The bytes within each 16-bit word are swapped, so B0 B1 B2 B3 at offset a become
                 // B1 B0 B3 B2. The caller must supply at least a+4 bytes.
                 byte[] realBytes = new byte[] { bytes[a+1], bytes[a], bytes[a+3], bytes[a+2] };
-                bool isNegative = (bytes[3] & 0x80) != 0; // 判断符号位
 
                 // 使用指针和联合体进行值的转换
                 fixed (byte* pBytes = realBytes)
@@ -832,7 +831,7 @@ namespace Module.Plc.ModbusTcp.Tool
                     // little-endian on .NET Framework on x86 and x64, so the reordering above is
                     // what sets the word and byte order.
                     float* pFloat = (float*)pBytes;
-                    result = isNegative ? -*pFloat : *pFloat;
+                    result = *pFloat;
                 }
             }
             return result;
@@ -932,22 +931,20 @@ namespace Module.Plc.ModbusTcp.Tool
                 if (result3.IsSuccess)
                 {
                     byte[] bytes = result3.Content;
-                    // All four bytes are reversed, unlike the buffer overload, which swaps only
-                    // within each word. Reversing the big-endian register stream gives the native
-                    // little-endian layout that the pointer read expects.
-                    byte[] reversedBytes = { bytes[3], bytes[2], bytes[1], bytes[0] };
+                    // The bytes within each word are swapped, as in the buffer overload, so the low
+                    // word in the first register gives the native little-endian layout that the
+                    // pointer read expects.
+                    byte[] reversedBytes = { bytes[1], bytes[0], bytes[3], bytes[2] };
                     if (bytes.Length != 4)
                     {
                         throw new ArgumentException("The byte array must contain exactly 4 bytes.");
                     }
 
-                    bool isNegative = (bytes[2] & 0x80) != 0; // 判断符号位
-
                     // 使用指针和联合体进行值的转换
                     fixed (byte* pBytes = reversedBytes)
                     {
                         float* pFloat = (float*)pBytes;
-                        result = isNegative ? -*pFloat : *pFloat;
+                        result = *pFloat;
                     }
                 }
             }

@@ -18,8 +18,7 @@ namespace HslCommunication.Core
             return result;
         }
 
-        /// <summary>Decodes a fixed-length text field; the zero bytes that pad it are dropped.</summary>
-        public string TransString(byte[] buffer, int index, int length, Encoding encoding) =>
-            encoding.GetString(buffer, index, length).TrimEnd('\0');
+        /// <summary>Decodes a fixed-length text field, zero padding included.</summary>
+        public string TransString(byte[] buffer, int index, int length, Encoding encoding) => encoding.GetString(buffer, index, length);
     }
 }
