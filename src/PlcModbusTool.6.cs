@@ -666,7 +666,7 @@ namespace Module.Plc.ModbusTcp.Tool
                 }
                 else
                 {
-                    WriteBoolStyleHighByte("x=3;" + strAddress, "true");
+                    WriteBoolStyleHighByte("x=3;" + strAddress, "false");
                 }
             }
             return returnBool;
@@ -833,15 +833,14 @@ namespace Module.Plc.ModbusTcp.Tool
             if (readRes.IsSuccess)
             {
                 var bit = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
-                // This is a toggle on the high byte of 4410: 0 becomes 0x01, and anything else
-                // becomes 0x00.
+                // This sets the high byte of 4410 to 0x01 whatever it was.
                 if (bit[0].ToString() == "0")
                 {
                     WriteBoolStyleHighByte("x=3;4410", "true");
                 }
                 else
                 {
-                    WriteBoolStyleHighByte("x=3;4410", "false");
+                    WriteBoolStyleHighByte("x=3;4410", "true");
                 }
             }
             return returnBool;
