@@ -10,7 +10,7 @@ namespace RS.BLL
     /// </summary>
     public class BOperateLogInfo
     {
-        public static string DbPath = Path.Combine(AppContext.BaseDirectory, "OperateLog.db");
+        public static readonly string DbPath = Path.Combine(AppContext.BaseDirectory, "OperateLog.db");
 
         SqliteConnection Open()
         {
@@ -21,31 +21,31 @@ namespace RS.BLL
             return connection;
         }
 
-        static int Execute(SqliteConnection connection, string sql, params (string name, object value)[] parameters)
+        static void Execute(SqliteConnection connection, string sql, params (string name, object value)[] parameters)
         {
             using (var command = connection.CreateCommand())
             {
                 command.CommandText = sql;
                 foreach (var (name, value) in parameters)
                     command.Parameters.AddWithValue(name, value ?? DBNull.Value);
-                return command.ExecuteNonQuery();
+                command.ExecuteNonQuery();
             }
         }
 
         /// <summary>保存报警记录</summary>
-        public bool SaveAlarmLogInfo(OperateAlarmLog info)
+        public void SaveAlarmLogInfo(OperateAlarmLog info)
         {
             using (var connection = Open())
-                return Execute(connection, "INSERT INTO OperateAlarmLog VALUES (@num, @name, @content, @start, @restore, @device)",
+                Execute(connection, "INSERT INTO OperateAlarmLog VALUES (@num, @name, @content, @start, @restore, @device)",
                     ("@num", info.alarmLogNum), ("@name", info.alarmName), ("@content", info.alarmContent),
-                    ("@start", info.alarmStartTime), ("@restore", info.alarmRestoreTime), ("@device", info.alarmDeciveName)) == 1;
+                    ("@start", info.alarmStartTime), ("@restore", info.alarmRestoreTime), ("@device", info.alarmDeciveName));
         }
 
         /// <summary>删除30天前恢复的报警记录 (restore times are "yyyy/MM/dd HH:mm:ss", so text order is time order)</summary>
-        public int DeleteLog()
+        public void DeleteLog()
         {
             using (var connection = Open())
-                return Execute(connection, "DELETE FROM OperateAlarmLog WHERE alarmRestoreTime < @cutoff",
+                Execute(connection, "DELETE FROM OperateAlarmLog WHERE alarmRestoreTime < @cutoff",
                     ("@cutoff", DateTime.Now.AddDays(-30).ToString("yyyy/MM/dd HH:mm:ss")));
         }
     }

@@ -125,9 +125,7 @@ namespace Module.Plc.ModbusTcp.Tests
             var tool = Plc.Connected();
             try
             {
-                new PlcModbusTool("", Plc.Server.Port);
-                tool.DisConnect();
-                Plc.Until(() => !PlcModbusTool.conStation);
+                Plc.Dropped(tool);
                 PlcModbusTool._client = null;
                 tool.DisConnect();
                 string file = Path.Combine(AppContext.BaseDirectory, "Log", "PlcLog", DateTime.Now.ToString("yyyy-MM-dd") + ".log");

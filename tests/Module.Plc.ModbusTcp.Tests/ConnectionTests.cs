@@ -63,8 +63,7 @@ namespace Module.Plc.ModbusTcp.Tests
         static string Drop(PlcModbusTool tool)
         {
             Plc.Until(() => !Common.operateAlarmLogs.ToArray().Any(a => a.alarmName == "PLC断线"));
-            new PlcModbusTool("", Plc.Server.Port);
-            tool.DisConnect();
+            Plc.Dropped(tool);
             Plc.Until(() => Common.operateAlarmLogs.ToArray().Any(a => a.alarmName == "PLC断线"));
             var alarm = Assert.Single(Common.operateAlarmLogs.ToArray());
             Assert.Equal("与PLC之间网线故障", alarm.alarmContent);

@@ -39,6 +39,14 @@ namespace Module.Plc.ModbusTcp.Tests
             return tool;
         }
 
+        /// <summary>Drops the link: an empty address answers no ping, so the reconnect loop cannot bring it back.</summary>
+        public static void Dropped(PlcModbusTool tool)
+        {
+            new PlcModbusTool("", Server.Port);
+            tool.DisConnect();
+            Until(() => !PlcModbusTool.conStation);
+        }
+
         public static ushort[] Registers => Server.Registers;
 
         /// <summary>Waits for a condition that the library's loops bring about; the shared lists are unlocked, so a read that races a loop is tried again.</summary>

@@ -144,9 +144,7 @@ namespace Module.Plc.ModbusTcp.Tests
             var tool = Plc.Connected();
             try
             {
-                new PlcModbusTool("", Plc.Server.Port);
-                tool.DisConnect();
-                Plc.Until(() => !PlcModbusTool.conStation);
+                Plc.Dropped(tool);
                 Plc.Registers[20050] = 7;
                 Assert.False(tool.WriteShortStyle("20050", 9));
                 Assert.Equal(0, PlcModbusTool.ReadUshortStyle("20050"));
