@@ -85,7 +85,9 @@ namespace Module.Plc.ModbusTcp.Tool
                     {
                         _connect_state = ConnectState.Connecting;
                         // A new client is always built here, even when one exists, so each call
-                        // opens a fresh ModbusTcpNet with the current address, port and site.
+                        // closes the old one and opens a fresh ModbusTcpNet with the current
+                        // address, port and site.
+                        _client.ConnectClose();
                         _client = new ModbusTcpNet(_ipaddr, _port, _site);
                         var OpenState = _client.ConnectServer();
                         if (OpenState.IsSuccess)

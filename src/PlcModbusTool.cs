@@ -225,12 +225,17 @@ namespace Module.Plc.ModbusTcp.Tool
 
                         try
                         {
-                            // A new client is built on every attempt, so the previous instance is
-                            // replaced rather than reconnected.
+                            // A new client is built on every attempt; the previous instance is
+                            // closed and replaced rather than reconnected.
+                            _client?.ConnectClose();
                             _client = new ModbusTcpNet(_ipaddr, _port, _site);
                             OperateResult connect = _client.ConnectServer();
-                            // A failed connect result does not change the state or raise an alarm
-                            // here; only a thrown exception does.
+                            // A failed connect result is handled as a thrown exception: the catch
+                            // below marks the link down and raises the alarm.
+                            if (!connect.IsSuccess)
+                            {
+                                throw new Exception(connect.Message);
+                            }
                             if (connect.IsSuccess)
                             {
                                 _connect_state = ConnectState.Connected;

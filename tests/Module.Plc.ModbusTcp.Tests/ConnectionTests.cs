@@ -1,6 +1,4 @@
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using Module.Plc.ModbusTcp.Model;
 using Module.Plc.ModbusTcp.Tool;
 using Xunit;
@@ -17,14 +15,9 @@ namespace Module.Plc.ModbusTcp.Tests
             Assert.Equal(ConnectState.Disconnected, tool.ConnectState);
             tool.Connect();
             Assert.Equal(ConnectState.Connected, tool.ConnectState);
-
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int deadPort = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
             try
             {
-                var dead = new PlcModbusTool("127.0.0.1", deadPort);
+                var dead = new PlcModbusTool("127.0.0.1", Plc.DeadPort());
                 dead.Connect();
                 Assert.NotEqual(ConnectState.Connected, dead.ConnectState);
             }
@@ -52,6 +45,24 @@ namespace Module.Plc.ModbusTcp.Tests
                 Plc.Connected();
                 string second = Drop(tool);
                 Assert.True(string.CompareOrdinal(second, first) > 0, second + " is not later than " + first);
+            }
+            finally
+            {
+                Plc.Connected();
+            }
+        }
+
+        [Fact]
+        public void ReconnectLoop_ReportsAConnectThatIsRefused()
+        {
+            var tool = Plc.Connected();
+            try
+            {
+                Plc.Until(() => !Common.operateAlarmLogs.ToArray().Any(a => a.alarmName == "PLC断线"));
+                new PlcModbusTool("127.0.0.1", Plc.DeadPort());
+                tool.DisConnect();
+                Plc.Until(() => Common.operateAlarmLogs.ToArray().Any(a => a.alarmName == "PLC断线" && a.alarmStartTime != null));
+                Assert.Equal(ConnectState.Disconnected, tool.ConnectState);
             }
             finally
             {

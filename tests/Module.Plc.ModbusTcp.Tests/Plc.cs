@@ -1,5 +1,7 @@
 using System;
 using System.Diagnostics;
+using System.Net;
+using System.Net.Sockets;
 using System.Threading;
 using Module.Plc.ModbusTcp.Model;
 using Module.Plc.ModbusTcp.Tool;
@@ -45,6 +47,16 @@ namespace Module.Plc.ModbusTcp.Tests
             new PlcModbusTool("", Server.Port);
             tool.DisConnect();
             Until(() => !PlcModbusTool.conStation);
+        }
+
+        /// <summary>A loopback port that nothing listens on: the host answers ping, the connect is refused.</summary>
+        public static int DeadPort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
         }
 
         public static ushort[] Registers => Server.Registers;
