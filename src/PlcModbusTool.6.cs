@@ -33,6 +33,11 @@ namespace Module.Plc.ModbusTcp.Tool
                     // bytes back into one 16-bit value.
                     writeUshortCode = _client.ByteTransform.TransUInt16(readRes.Content, 0);
                 }
+                else
+                {
+                    // Without the word read, the other byte is unknown, so nothing is written.
+                    return returnBool;
+                }
 
                 // Only the exact lowercase text "true" sets the byte. "True", "1", null or
                 // anything else clears it.
@@ -79,6 +84,10 @@ namespace Module.Plc.ModbusTcp.Tool
                 if (readRes.IsSuccess)
                 {
                     writeUshortCode = _client.ByteTransform.TransUInt16(readRes.Content, 0);
+                }
+                else
+                {
+                    return returnBool;
                 }
 
                 if (boolStyle == "true")
@@ -228,6 +237,10 @@ namespace Module.Plc.ModbusTcp.Tool
                 {
                     writeUshortCode = _client.ByteTransform.TransUInt16(readRes.Content, 0);
                 }
+                else
+                {
+                    return returnBool;
+                }
 
                 bool[] result = HexToBoolArray(writeUshortCode);
                 for (int i = 0; i < 16; i++)
@@ -323,6 +336,10 @@ namespace Module.Plc.ModbusTcp.Tool
                         p1 = (ushort)(~(1 << location));
                         writeUshortCode &= p1;
                     }
+                }
+                else
+                {
+                    return returnBool;
                 }
 
                 var writeRes = _client.Write("x=6;" + addr, writeUshortCode);

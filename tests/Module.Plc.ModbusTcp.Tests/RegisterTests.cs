@@ -1,4 +1,9 @@
 using System;
+using System.Collections.Concurrent;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading.Tasks;
+using HslCommunication.ModBus;
 using Module.Plc.ModbusTcp.Tool;
 using Xunit;
 
@@ -31,6 +36,51 @@ namespace Module.Plc.ModbusTcp.Tests
             Plc.Registers[20003] = 0x4F3A;
             Assert.True(tool.WriteBoolArrayStyle("20003", Flags));
             Assert.Equal(0x8F75, Plc.Registers[20003]);
+        }
+
+        [Fact]
+        public void ReadModifyWrites_WriteNothingWhenTheReadFails()
+        {
+            var tool = Plc.Connected();
+            var written = new ConcurrentQueue<int>();
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            // A peer that refuses every read (Modbus exception 4) and takes every one-register write.
+            Task.Run(() =>
+            {
+                using (var client = listener.AcceptTcpClient())
+                {
+                    var stream = client.GetStream();
+                    byte[] header = new byte[7];
+                    while (true)
+                    {
+                        stream.ReadExactly(header, 0, 7);
+                        byte[] pdu = new byte[header[5] - 1];
+                        stream.ReadExactly(pdu, 0, pdu.Length);
+                        if (pdu[0] == 6) written.Enqueue((pdu[1] << 8) | pdu[2]);
+                        byte[] reply = pdu[0] == 6 ? pdu : new byte[] { (byte)(pdu[0] | 0x80), 4 };
+                        header[5] = (byte)(reply.Length + 1);
+                        stream.Write(header, 0, 7);
+                        stream.Write(reply, 0, reply.Length);
+                    }
+                }
+            });
+            var live = PlcModbusTool._client;
+            try
+            {
+                PlcModbusTool._client = new ModbusTcpNet("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port, 1);
+                Assert.False(tool.WriteBoolStyleHighByte("20060", "true"));
+                Assert.False(tool.WriteBoolStyleLowByte("20060", "true"));
+                Assert.False(tool.WriteBoolArrayStyle("20060", Flags));
+                Assert.False(tool.WriteOneBitStyle("20060", 4, true));
+                Assert.DoesNotContain(20060, written);
+            }
+            finally
+            {
+                PlcModbusTool._client.ConnectClose();
+                PlcModbusTool._client = live;
+                listener.Stop();
+            }
         }
 
         [Fact]
