@@ -89,8 +89,8 @@ namespace Module.Plc.ModbusTcp.Tool
                         // address, port and site.
                         _client.ConnectClose();
                         _client = new ModbusTcpNet(_ipaddr, _port, _site);
-                        var OpenState = _client.ConnectServer();
-                        if (OpenState.IsSuccess)
+                        var openResult = _client.ConnectServer();
+                        if (openResult.IsSuccess)
                         {
                             _connect_state = ConnectState.Connected;
                         }
@@ -115,8 +115,8 @@ namespace Module.Plc.ModbusTcp.Tool
             {
                 // Throws if Connect never created a client; the exception is caught and logged
                 // below.
-                var BrakeDis = _client.ConnectClose();
-                if (BrakeDis.IsSuccess == true)
+                var closeResult = _client.ConnectClose();
+                if (closeResult.IsSuccess == true)
                 {
                     // The state changes only when the close succeeds, so a failed close leaves the
                     // old state.

@@ -2058,20 +2058,20 @@ namespace Module.Plc.ModbusTcp.Tool
                     bool isScr3_list2_4131 = ((plcRegisterValue >> 14) & 1) != 0;
                     if (isScr3_list2_4131)
                     {
-                        alarmList.Add(CreatAlarmContentNoSave("SCR3报警", "[SCR3-WRN] 顶针等待位超时！", "SCR3", dateTimescr2list3_14));
-                        if (dateTimescr2list3_14 == null)
+                        alarmList.Add(CreatAlarmContentNoSave("SCR3报警", "[SCR3-WRN] 顶针等待位超时！", "SCR3", dateTimescr3list2_14));
+                        if (dateTimescr3list2_14 == null)
                         {
                             alarmListForSecs.Add("4131");
-                            dateTimescr2list3_14 = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                            dateTimescr3list2_14 = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                         }
                     }
                     else
                     {
-                        if (dateTimescr2list3_14 != null)
+                        if (dateTimescr3list2_14 != null)
                         {
                             alarmListForSecsSecure.Add("4131");
-                            CreatAlarmContent("SCR3报警", "[SCR3-WRN] 顶针等待位超时！", "SCR3", dateTimescr2list3_14);
-                            dateTimescr2list3_14 = null;
+                            CreatAlarmContent("SCR3报警", "[SCR3-WRN] 顶针等待位超时！", "SCR3", dateTimescr3list2_14);
+                            dateTimescr3list2_14 = null;
                         }
                     }
 
@@ -2079,20 +2079,20 @@ namespace Module.Plc.ModbusTcp.Tool
                     bool isScr3_list2_4132 = ((plcRegisterValue >> 15) & 1) != 0;
                     if (isScr3_list2_4132)
                     {
-                        alarmList.Add(CreatAlarmContentNoSave("SCR3报警", "[SCR3-WRN] 擦片下压检测错误", "SCR3", dateTimescr2list3_15));
-                        if (dateTimescr2list3_15 == null)
+                        alarmList.Add(CreatAlarmContentNoSave("SCR3报警", "[SCR3-WRN] 擦片下压检测错误", "SCR3", dateTimescr3list2_15));
+                        if (dateTimescr3list2_15 == null)
                         {
                             alarmListForSecs.Add("4132");
-                            dateTimescr2list3_15 = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                            dateTimescr3list2_15 = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                         }
                     }
                     else
                     {
-                        if (dateTimescr2list3_15 != null)
+                        if (dateTimescr3list2_15 != null)
                         {
                             alarmListForSecsSecure.Add("4132");
-                            CreatAlarmContent("SCR3报警", "[SCR3-WRN] 擦片下压检测错误", "SCR3", dateTimescr2list3_15);
-                            dateTimescr2list3_15 = null;
+                            CreatAlarmContent("SCR3报警", "[SCR3-WRN] 擦片下压检测错误", "SCR3", dateTimescr3list2_15);
+                            dateTimescr3list2_15 = null;
                         }
                     }
                     break;
@@ -2739,20 +2739,20 @@ namespace Module.Plc.ModbusTcp.Tool
                     bool isScr4_list2_4181 = ((plcRegisterValue >> 14) & 1) != 0;
                     if (isScr4_list2_4181)
                     {
-                        alarmList.Add(CreatAlarmContentNoSave("SCR4报警", "[SCR4-WRN] 顶针等待位超时！", "SCR4", dateTimescr2list4_14));
-                        if (dateTimescr2list4_14 == null)
+                        alarmList.Add(CreatAlarmContentNoSave("SCR4报警", "[SCR4-WRN] 顶针等待位超时！", "SCR4", dateTimescr4list2_14));
+                        if (dateTimescr4list2_14 == null)
                         {
                             alarmListForSecs.Add("4181");
-                            dateTimescr2list4_14 = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                            dateTimescr4list2_14 = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                         }
                     }
                     else
                     {
-                        if (dateTimescr2list4_14 != null)
+                        if (dateTimescr4list2_14 != null)
                         {
                             alarmListForSecsSecure.Add("4181");
-                            CreatAlarmContent("SCR4报警", "[SCR4-WRN] 顶针等待位超时！", "SCR4", dateTimescr2list4_14);
-                            dateTimescr2list4_14 = null;
+                            CreatAlarmContent("SCR4报警", "[SCR4-WRN] 顶针等待位超时！", "SCR4", dateTimescr4list2_14);
+                            dateTimescr4list2_14 = null;
                         }
                     }
 
@@ -2760,20 +2760,20 @@ namespace Module.Plc.ModbusTcp.Tool
                     bool isScr4_list2_4182 = ((plcRegisterValue >> 15) & 1) != 0;
                     if (isScr4_list2_4182)
                     {
-                        alarmList.Add(CreatAlarmContentNoSave("SCR4报警", "[SCR4-WRN] 擦片下压检测错误", "SCR4", dateTimescr2list4_15));
-                        if (dateTimescr2list4_15 == null)
+                        alarmList.Add(CreatAlarmContentNoSave("SCR4报警", "[SCR4-WRN] 擦片下压检测错误", "SCR4", dateTimescr4list2_15));
+                        if (dateTimescr4list2_15 == null)
                         {
                             alarmListForSecs.Add("4182");
-                            dateTimescr2list4_15 = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                            dateTimescr4list2_15 = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                         }
                     }
                     else
                     {
-                        if (dateTimescr2list4_15 != null)
+                        if (dateTimescr4list2_15 != null)
                         {
                             alarmListForSecsSecure.Add("4182");
-                            CreatAlarmContent("SCR4报警", "[SCR4-WRN] 擦片下压检测错误", "SCR4", dateTimescr2list4_15);
-                            dateTimescr2list4_15 = null;
+                            CreatAlarmContent("SCR4报警", "[SCR4-WRN] 擦片下压检测错误", "SCR4", dateTimescr4list2_15);
+                            dateTimescr4list2_15 = null;
                         }
                     }
                     break;
@@ -2782,8 +2782,8 @@ namespace Module.Plc.ModbusTcp.Tool
                     // Only bits 0 to 3 of the CS1 word are read, so bits 4 to 15 never raise
                     // anything. For example, 0xFFF0 reports nothing and clears any active CS1
                     // alarm. Bit 0, mask 0x0001, drives code 4209.
-                    bool iscs1_4209 = ((plcRegisterValue >> 0) & 1) != 0;
-                    if (iscs1_4209)
+                    bool isCs1_4209 = ((plcRegisterValue >> 0) & 1) != 0;
+                    if (isCs1_4209)
                     {
                         alarmList.Add(CreatAlarmContentNoSave("CS1报警", "[CS1-WRN] 花篮异常", "CS1", dateTime122));
                         if (dateTime122 == null)
@@ -2803,8 +2803,8 @@ namespace Module.Plc.ModbusTcp.Tool
                     }
 
                     // Bit 1, mask 0x0002, drives code 4210.
-                    bool iscs1_4210 = ((plcRegisterValue >> 1) & 1) != 0;
-                    if (iscs1_4210)
+                    bool isCs1_4210 = ((plcRegisterValue >> 1) & 1) != 0;
+                    if (isCs1_4210)
                     {
                         alarmList.Add(CreatAlarmContentNoSave("CS1报警", "[CS1-WRN] 晶圆片异常", "CS1", dateTime123));
                         if (dateTime123 == null)
@@ -2824,8 +2824,8 @@ namespace Module.Plc.ModbusTcp.Tool
                     }
 
                     // Bit 2, mask 0x0004, drives code 4211.
-                    bool iscs1_4211 = ((plcRegisterValue >> 2) & 1) != 0;
-                    if (iscs1_4211)
+                    bool isCs1_4211 = ((plcRegisterValue >> 2) & 1) != 0;
+                    if (isCs1_4211)
                     {
                         alarmList.Add(CreatAlarmContentNoSave("CS1报警", "[CS1-WRN] 扫片异常", "CS1", dateTime124));
                         if (dateTime124 == null)
@@ -2845,8 +2845,8 @@ namespace Module.Plc.ModbusTcp.Tool
                     }
 
                     // Bit 3, mask 0x0008, drives code 4212, the last bit read for CS1.
-                    bool iscs1_4212 = ((plcRegisterValue >> 3) & 1) != 0;
-                    if (iscs1_4212)
+                    bool isCs1_4212 = ((plcRegisterValue >> 3) & 1) != 0;
+                    if (isCs1_4212)
                     {
                         alarmList.Add(CreatAlarmContentNoSave("CS1报警", "[CS1-WRN] 门打开中!", "CS1", dateTime125));
                         if (dateTime125 == null)
@@ -2868,8 +2868,8 @@ namespace Module.Plc.ModbusTcp.Tool
                 case "cs2":
                     // CS2 mirrors CS1 with codes 4 higher, 4213 to 4216, and also reads only bits
                     // 0 to 3. Bit 0, mask 0x0001, drives 4213.
-                    bool iscs2_4213 = ((plcRegisterValue >> 0) & 1) != 0;
-                    if (iscs2_4213)
+                    bool isCs2_4213 = ((plcRegisterValue >> 0) & 1) != 0;
+                    if (isCs2_4213)
                     {
                         alarmList.Add(CreatAlarmContentNoSave("CS2报警", "[CS2-WRN] 花篮异常", "CS2", dateTime126));
                         if (dateTime126 == null)
@@ -2889,8 +2889,8 @@ namespace Module.Plc.ModbusTcp.Tool
                     }
 
                     // Bit 1, mask 0x0002, drives code 4214.
-                    bool iscs2_4214 = ((plcRegisterValue >> 1) & 1) != 0;
-                    if (iscs2_4214)
+                    bool isCs2_4214 = ((plcRegisterValue >> 1) & 1) != 0;
+                    if (isCs2_4214)
                     {
                         alarmList.Add(CreatAlarmContentNoSave("CS2报警", "[CS2-WRN] 晶圆片异常", "CS2", dateTime127));
                         if (dateTime127 == null)
@@ -2910,8 +2910,8 @@ namespace Module.Plc.ModbusTcp.Tool
                     }
 
                     // Bit 2, mask 0x0004, drives code 4215.
-                    bool iscs2_4215 = ((plcRegisterValue >> 2) & 1) != 0;
-                    if (iscs2_4215)
+                    bool isCs2_4215 = ((plcRegisterValue >> 2) & 1) != 0;
+                    if (isCs2_4215)
                     {
                         alarmList.Add(CreatAlarmContentNoSave("CS2报警", "[CS2-WRN] 扫片异常", "CS2", dateTime128));
                         if (dateTime128 == null)
@@ -2931,8 +2931,8 @@ namespace Module.Plc.ModbusTcp.Tool
                     }
 
                     // Bit 3, mask 0x0008, drives code 4216.
-                    bool iscs2_4216 = ((plcRegisterValue >> 3) & 1) != 0;
-                    if (iscs2_4216)
+                    bool isCs2_4216 = ((plcRegisterValue >> 3) & 1) != 0;
+                    if (isCs2_4216)
                     {
                         alarmList.Add(CreatAlarmContentNoSave("CS2报警", "[CS2-WRN] 门打开中!", "CS2", dateTime129));
                         if (dateTime129 == null)

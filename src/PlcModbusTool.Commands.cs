@@ -20,8 +20,8 @@ namespace Module.Plc.ModbusTcp.Tool
             bool returnBool = false;
             if (_connect_state == Model.ConnectState.Connected)
             {
-                var rs = _client.Write("x=16;" + addr, cmd_data);
-                if (rs.IsSuccess)
+                var writeRes = _client.Write("x=16;" + addr, cmd_data);
+                if (writeRes.IsSuccess)
                 {
                     returnBool = true;
                 }
@@ -44,13 +44,13 @@ namespace Module.Plc.ModbusTcp.Tool
             var readRes = _client.Read("x=3;" + strAddress, 1);
             if (readRes.IsSuccess)
             {
-                // TransByte copies the two register bytes in wire order, so bit[0] is the high
-                // byte and bit[1] is the low byte. These are whole bytes, not single bits.
-                var bit = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
+                // TransByte copies the two register bytes in wire order, so bytes[0] is the high
+                // byte and bytes[1] is the low byte.
+                var bytes = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
                 // A byte prints in decimal, so this text test matches only when the whole byte
                 // equals 1. Any other nonzero value counts as off, and the byte is then written as
                 // 0x01.
-                if (bit[1].ToString() == "1")
+                if (bytes[1].ToString() == "1")
                 {
                     WriteBoolStyleLowByte("x=3;" + strAddress, "false");
                 }
@@ -76,8 +76,8 @@ namespace Module.Plc.ModbusTcp.Tool
             var readRes = _client.Read("x=3;" + strAddress, 1);
             if (readRes.IsSuccess)
             {
-                var bit = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
-                if (bit[1].ToString() == "1")
+                var bytes = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
+                if (bytes[1].ToString() == "1")
                 {
                     WriteBoolStyleLowByte("x=3;" + strAddress, "false");
                 }
@@ -101,8 +101,8 @@ namespace Module.Plc.ModbusTcp.Tool
             var readRes = _client.Read("x=3;" + strAddress, 1);
             if (readRes.IsSuccess)
             {
-                var bit = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
-                if (bit[1].ToString() == "1")
+                var bytes = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
+                if (bytes[1].ToString() == "1")
                 {
                     WriteBoolStyleLowByte("x=3;" + strAddress, "false");
                 }
@@ -126,8 +126,8 @@ namespace Module.Plc.ModbusTcp.Tool
             var readRes = _client.Read("x=3;" + strAddress, 1);
             if (readRes.IsSuccess)
             {
-                var bit = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
-                if (bit[1].ToString() == "1")
+                var bytes = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
+                if (bytes[1].ToString() == "1")
                 {
                     WriteBoolStyleLowByte("x=3;" + strAddress, "true");
                 }
@@ -150,8 +150,8 @@ namespace Module.Plc.ModbusTcp.Tool
             var readRes = _client.Read("x=3;" + strAddress, 1);
             if (readRes.IsSuccess)
             {
-                var bit = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
-                if (bit[1].ToString() == "1")
+                var bytes = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
+                if (bytes[1].ToString() == "1")
                 {
                     WriteBoolStyleLowByte("x=3;" + strAddress, "false");
                 }
@@ -175,8 +175,8 @@ namespace Module.Plc.ModbusTcp.Tool
             var readRes = _client.Read("x=3;" + strAddress, 1);
             if (readRes.IsSuccess)
             {
-                var bit = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
-                if (bit[0].ToString() == "1")
+                var bytes = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
+                if (bytes[0].ToString() == "1")
                 {
                     WriteBoolStyleHighByte("x=3;" + strAddress, "true");
                 }
@@ -199,8 +199,8 @@ namespace Module.Plc.ModbusTcp.Tool
             var readRes = _client.Read("x=3;" + strAddress, 1);
             if (readRes.IsSuccess)
             {
-                var bit = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
-                if (bit[0].ToString() == "1")
+                var bytes = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
+                if (bytes[0].ToString() == "1")
                 {
                     WriteBoolStyleHighByte("x=3;" + strAddress, "false");
                 }
@@ -224,8 +224,8 @@ namespace Module.Plc.ModbusTcp.Tool
             var readRes = _client.Read("x=3;" + strAddress, 1);
             if (readRes.IsSuccess)
             {
-                var bit = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
-                if (bit[0].ToString() == "1")
+                var bytes = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
+                if (bytes[0].ToString() == "1")
                 {
                     WriteBoolStyleHighByte("x=3;" + strAddress, "false");
                 }
@@ -248,8 +248,8 @@ namespace Module.Plc.ModbusTcp.Tool
             var readRes = _client.Read("x=3;" + strAddress, 1);
             if (readRes.IsSuccess)
             {
-                var bit = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
-                if (bit[1].ToString() == "1")
+                var bytes = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
+                if (bytes[1].ToString() == "1")
                 {
                     WriteBoolStyleLowByte("x=3;" + strAddress, "false");
                 }
@@ -273,8 +273,8 @@ namespace Module.Plc.ModbusTcp.Tool
             var readRes = _client.Read("x=3;" + strAddress, 1);
             if (readRes.IsSuccess)
             {
-                var bit = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
-                if (bit[0].ToString() == "1")
+                var bytes = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
+                if (bytes[0].ToString() == "1")
                 {
                     WriteBoolStyleHighByte("x=3;" + strAddress, "true");
                 }
@@ -297,8 +297,8 @@ namespace Module.Plc.ModbusTcp.Tool
             var readRes = _client.Read("x=3;" + strAddress, 1);
             if (readRes.IsSuccess)
             {
-                var bit = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
-                if (bit[1].ToString() == "1")
+                var bytes = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
+                if (bytes[1].ToString() == "1")
                 {
                     WriteBoolStyleLowByte("x=3;" + strAddress, "true");
                 }
@@ -322,8 +322,8 @@ namespace Module.Plc.ModbusTcp.Tool
             var readRes = _client.Read("x=3;" + strAddress, 1);
             if (readRes.IsSuccess)
             {
-                var bit = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
-                if (bit[0].ToString() == "1")
+                var bytes = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
+                if (bytes[0].ToString() == "1")
                 {
                     WriteBoolStyleHighByte("x=3;" + strAddress, "false");
                 }
@@ -347,8 +347,8 @@ namespace Module.Plc.ModbusTcp.Tool
             var readRes = _client.Read("x=3;" + strAddress, 1);
             if (readRes.IsSuccess)
             {
-                var bit = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
-                if (bit[1].ToString() == "1")
+                var bytes = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
+                if (bytes[1].ToString() == "1")
                 {
                     WriteBoolStyleLowByte("x=3;" + strAddress, "false");
                 }
@@ -373,10 +373,10 @@ namespace Module.Plc.ModbusTcp.Tool
             var readRes = _client.Read("x=3;4400", 1);
             if (readRes.IsSuccess)
             {
-                var bit = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
+                var bytes = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
                 // This is a toggle: a low byte of exactly 0 becomes 0x01, and any other value
                 // becomes 0x00.
-                if (bit[1].ToString() == "0")
+                if (bytes[1].ToString() == "0")
                 {
                     WriteBoolStyleLowByte("x=3;4400", "true");
                 }
@@ -398,8 +398,8 @@ namespace Module.Plc.ModbusTcp.Tool
             var readRes = _client.Read("x=3;4400", 1);
             if (readRes.IsSuccess)
             {
-                var bit = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
-                if (bit[0].ToString() == "0")
+                var bytes = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
+                if (bytes[0].ToString() == "0")
                 {
                     WriteBoolStyleHighByte("x=3;4400", "true");
                 }
@@ -423,8 +423,8 @@ namespace Module.Plc.ModbusTcp.Tool
             var readRes = _client.Read("x=3;4401", 1);
             if (readRes.IsSuccess)
             {
-                var bit = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
-                if (bit[1].ToString() == "0")
+                var bytes = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
+                if (bytes[1].ToString() == "0")
                 {
                     WriteBoolStyleLowByte("x=3;4401", "true");
                 }
@@ -449,8 +449,8 @@ namespace Module.Plc.ModbusTcp.Tool
             var readRes = _client.Read("x=3;4410", 1);
             if (readRes.IsSuccess)
             {
-                var bit = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
-                if (bit[1].ToString() == "0")
+                var bytes = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
+                if (bytes[1].ToString() == "0")
                 {
                     WriteBoolStyleLowByte("x=3;4410", "true");
                 }
@@ -472,8 +472,8 @@ namespace Module.Plc.ModbusTcp.Tool
             var readRes = _client.Read("x=3;4410", 1);
             if (readRes.IsSuccess)
             {
-                var bit = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
-                if (bit[1].ToString() == "0")
+                var bytes = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
+                if (bytes[1].ToString() == "0")
                 {
                     WriteBoolStyleLowByte("x=3;4410", "false");
                 }
@@ -495,9 +495,9 @@ namespace Module.Plc.ModbusTcp.Tool
             var readRes = _client.Read("x=3;4410", 1);
             if (readRes.IsSuccess)
             {
-                var bit = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
+                var bytes = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
                 // This sets the high byte of 4410 to 0x01 whatever it was.
-                if (bit[0].ToString() == "0")
+                if (bytes[0].ToString() == "0")
                 {
                     WriteBoolStyleHighByte("x=3;4410", "true");
                 }
@@ -519,8 +519,8 @@ namespace Module.Plc.ModbusTcp.Tool
             var readRes = _client.Read("x=3;4410", 1);
             if (readRes.IsSuccess)
             {
-                var bit = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
-                if (bit[0].ToString() == "0")
+                var bytes = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
+                if (bytes[0].ToString() == "0")
                 {
                     WriteBoolStyleHighByte("x=3;4410", "false");
                 }
@@ -544,8 +544,8 @@ namespace Module.Plc.ModbusTcp.Tool
             var readRes = _client.Read("x=3;4411", 1);
             if (readRes.IsSuccess)
             {
-                var bit = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
-                if (bit[1].ToString() == "0")
+                var bytes = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
+                if (bytes[1].ToString() == "0")
                 {
                     WriteBoolStyleLowByte("x=3;4411", "true");
                 }
@@ -567,8 +567,8 @@ namespace Module.Plc.ModbusTcp.Tool
             var readRes = _client.Read("x=3;4411", 1);
             if (readRes.IsSuccess)
             {
-                var bit = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
-                if (bit[1].ToString() == "0")
+                var bytes = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
+                if (bytes[1].ToString() == "0")
                 {
                     WriteBoolStyleLowByte("x=3;4411", "false");
                 }
@@ -591,8 +591,8 @@ namespace Module.Plc.ModbusTcp.Tool
             var readRes = _client.Read("x=3;4801", /*寄存器数量*/1);
             if (readRes.IsSuccess)
             {
-                var bit = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
-                returnStr = bit[1].ToString();
+                var bytes = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
+                returnStr = bytes[1].ToString();
             }
             return returnStr;
         }
@@ -611,8 +611,8 @@ namespace Module.Plc.ModbusTcp.Tool
             {
                 // The high byte of register 4801 is returned as decimal text, with "" when the
                 // flag is off or the read fails.
-                var bit = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
-                returnStr=  bit[0].ToString();
+                var bytes = _client.ByteTransform.TransByte(readRes.Content, 0, 2);
+                returnStr=  bytes[0].ToString();
             }
             return returnStr;
         }

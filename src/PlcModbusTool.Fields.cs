@@ -246,10 +246,10 @@ namespace Module.Plc.ModbusTcp.Tool
         /// </summary>
         static string dateTimescr2list2_14 = null;
         static string dateTimescr2list2_15 = null;
-        static string dateTimescr2list3_14 = null;
-        static string dateTimescr2list3_15 = null;
-        static string dateTimescr2list4_14 = null;
-        static string dateTimescr2list4_15 = null;
+        static string dateTimescr3list2_14 = null;
+        static string dateTimescr3list2_15 = null;
+        static string dateTimescr4list2_14 = null;
+        static string dateTimescr4list2_15 = null;
 
         #endregion
         /// <summary>

@@ -30,21 +30,21 @@ namespace Module.Plc.ModbusTcp.Tool
                     // screen-dependent reads below still run in the same pass.
                     if (result_trayStatus.IsSuccess)
                     {
-                        ushort tray_status190 = _client.ByteTransform.TransUInt16(result_trayStatus.Content, 0); 
-                        ushort tray_status192 = _client.ByteTransform.TransUInt16(result_trayStatus.Content, 2);
-                        bool[] bools = new bool[16];
-                        bool[] bools2 = new bool[16];
+                        ushort tray_status_cs1 = _client.ByteTransform.TransUInt16(result_trayStatus.Content, 0); 
+                        ushort tray_status_cs2 = _client.ByteTransform.TransUInt16(result_trayStatus.Content, 2);
+                        bool[] cs1_bools = new bool[16];
+                        bool[] cs2_bools = new bool[16];
                         // Each word is split into 16 flags; the code only uses bit 0 for the combo
                         // box, bit 1 for recipe load and bit 3 for recipe load finished, for each
                         // station.
-                        bools = PlcBitConvert.UInt16ToBoolArray(tray_status190);
-                        bools2 = PlcBitConvert.UInt16ToBoolArray(tray_status192);
-                        Common.CS1Combox = bools[0];
-                        Common.CS2Combox = bools2[0];
-                        Common.CS1RecipeLoad = bools[1];
-                        Common.CS2RecipeLoad = bools2[1];
-                        Common.CS1RecipeLoadFinish = bools[3];
-                        Common.CS2RecipeLoadFinish = bools2[3];
+                        cs1_bools = PlcBitConvert.UInt16ToBoolArray(tray_status_cs1);
+                        cs2_bools = PlcBitConvert.UInt16ToBoolArray(tray_status_cs2);
+                        Common.CS1Combox = cs1_bools[0];
+                        Common.CS2Combox = cs2_bools[0];
+                        Common.CS1RecipeLoad = cs1_bools[1];
+                        Common.CS2RecipeLoad = cs2_bools[1];
+                        Common.CS1RecipeLoadFinish = cs1_bools[3];
+                        Common.CS2RecipeLoadFinish = cs2_bools[3];
                     }
                     // Only the two screen captions below trigger extra reads, and the match is
                     // exact, brackets included. Any other value of fristFunctionButtons polls the
@@ -54,17 +54,17 @@ namespace Module.Plc.ModbusTcp.Tool
                         case "[操作]":
 
                             //读取设备输出 
-                            HslCommunication.OperateResult<byte[]> result_read_plc = _client.Read("x=3;0", 5);
+                            HslCommunication.OperateResult<byte[]> result_read_outputs = _client.Read("x=3;0", 5);
                             // This reads five holding registers from address 0, which gives ten
                             // bytes, so the words sit at byte offsets 0, 2, 4, 6 and 8.
-                            if (result_read_plc.IsSuccess)
+                            if (result_read_outputs.IsSuccess)
                             {
 
-                                ushort host00_15 = _client.ByteTransform.TransUInt16(result_read_plc.Content, 0); // Host00.00～Host00.15
-                                ushort host01_16 = _client.ByteTransform.TransUInt16(result_read_plc.Content, 2); // Host01.00～Host01.15
-                                ushort do1_0_15 = _client.ByteTransform.TransUInt16(result_read_plc.Content, 4); // Do1.0～Do1.15
-                                ushort do2_0_15 = _client.ByteTransform.TransUInt16(result_read_plc.Content, 6); // Do2.0～Do2.15
-                                ushort do3_0_15 = _client.ByteTransform.TransUInt16(result_read_plc.Content, 8); // Do3.0～Do3.15
+                                ushort host00_15 = _client.ByteTransform.TransUInt16(result_read_outputs.Content, 0); // Host00.00～Host00.15
+                                ushort host01_16 = _client.ByteTransform.TransUInt16(result_read_outputs.Content, 2); // Host01.00～Host01.15
+                                ushort do1_0_15 = _client.ByteTransform.TransUInt16(result_read_outputs.Content, 4); // Do1.0～Do1.15
+                                ushort do2_0_15 = _client.ByteTransform.TransUInt16(result_read_outputs.Content, 6); // Do2.0～Do2.15
+                                ushort do3_0_15 = _client.ByteTransform.TransUInt16(result_read_outputs.Content, 8); // Do3.0～Do3.15
                                 bool[] result_bool00_15 = new bool[16];
                                 bool[] result_bool16_31 = new bool[16];
                                 bool[] result_bool32_47 = new bool[16];
@@ -167,110 +167,110 @@ namespace Module.Plc.ModbusTcp.Tool
                             // This reads five input registers, function code 4, from address 0,
                             // which is a separate address space from the holding registers read
                             // above.
-                            HslCommunication.OperateResult<byte[]> result_read_plc1 = _client.Read("x=4;0", 5);
+                            HslCommunication.OperateResult<byte[]> result_read_inputs = _client.Read("x=4;0", 5);
                             // A failed read leaves the previous input flags in place. There is no
                             // clearing, so stale values can persist on screen.
-                            if (result_read_plc1.IsSuccess)
+                            if (result_read_inputs.IsSuccess)
                             {
 
-                                ushort host_0_15 = _client.ByteTransform.TransUInt16(result_read_plc1.Content, 0);
-                                ushort di1_0_15 = _client.ByteTransform.TransUInt16(result_read_plc1.Content, 2);
-                                ushort di2_0_15 = _client.ByteTransform.TransUInt16(result_read_plc1.Content, 4);
-                                ushort di3_0_15 = _client.ByteTransform.TransUInt16(result_read_plc1.Content, 6);
-                                ushort di4_0_15 = _client.ByteTransform.TransUInt16(result_read_plc1.Content, 8);
-                                bool[] result_bool00_51_1 = new bool[16];
-                                bool[] result_bool16_51_2 = new bool[16];
-                                bool[] result_bool32_51_3 = new bool[16];
-                                bool[] result_bool48_51_4 = new bool[16];
-                                bool[] result_bool64_51_5 = new bool[16];
-                                result_bool00_51_1 = PlcBitConvert.UInt16ToBoolArray(host_0_15);
-                                result_bool16_51_2 = PlcBitConvert.UInt16ToBoolArray(di1_0_15);
-                                result_bool32_51_3 = PlcBitConvert.UInt16ToBoolArray(di2_0_15);
-                                result_bool48_51_4 = PlcBitConvert.UInt16ToBoolArray(di3_0_15);
-                                result_bool64_51_5 = PlcBitConvert.UInt16ToBoolArray(di4_0_15);
+                                ushort host_0_15 = _client.ByteTransform.TransUInt16(result_read_inputs.Content, 0);
+                                ushort di1_0_15 = _client.ByteTransform.TransUInt16(result_read_inputs.Content, 2);
+                                ushort di2_0_15 = _client.ByteTransform.TransUInt16(result_read_inputs.Content, 4);
+                                ushort di3_0_15 = _client.ByteTransform.TransUInt16(result_read_inputs.Content, 6);
+                                ushort di4_0_15 = _client.ByteTransform.TransUInt16(result_read_inputs.Content, 8);
+                                bool[] input_bool00_15 = new bool[16];
+                                bool[] input_bool16_31 = new bool[16];
+                                bool[] input_bool32_47 = new bool[16];
+                                bool[] input_bool48_63 = new bool[16];
+                                bool[] input_bool64_79 = new bool[16];
+                                input_bool00_15 = PlcBitConvert.UInt16ToBoolArray(host_0_15);
+                                input_bool16_31 = PlcBitConvert.UInt16ToBoolArray(di1_0_15);
+                                input_bool32_47 = PlcBitConvert.UInt16ToBoolArray(di2_0_15);
+                                input_bool48_63 = PlcBitConvert.UInt16ToBoolArray(di3_0_15);
+                                input_bool64_79 = PlcBitConvert.UInt16ToBoolArray(di4_0_15);
                                 // Here array index i goes into field host(i), so host00 takes bit
                                 // 0, unlike the output mapping above, which starts at host01.
-                                Common.inputSingal.host00 = result_bool00_51_1[0];
-                                Common.inputSingal.host01 = result_bool00_51_1[1];
-                                Common.inputSingal.host02 = result_bool00_51_1[2];
-                                Common.inputSingal.host03 = result_bool00_51_1[3];
-                                Common.inputSingal.host04 = result_bool00_51_1[4];
-                                Common.inputSingal.host05 = result_bool00_51_1[5];
-                                Common.inputSingal.host06 = result_bool00_51_1[6];
-                                Common.inputSingal.host07 = result_bool00_51_1[7];
-                                Common.inputSingal.host08 = result_bool00_51_1[8];
-                                Common.inputSingal.host09 = result_bool00_51_1[9];
-                                Common.inputSingal.host10 = result_bool00_51_1[10];
-                                Common.inputSingal.host11 = result_bool00_51_1[11];
-                                Common.inputSingal.host12 = result_bool00_51_1[12];
-                                Common.inputSingal.host13 = result_bool00_51_1[13];
-                                Common.inputSingal.host14 = result_bool00_51_1[14];
-                                Common.inputSingal.host15 = result_bool00_51_1[15];
+                                Common.inputSingal.host00 = input_bool00_15[0];
+                                Common.inputSingal.host01 = input_bool00_15[1];
+                                Common.inputSingal.host02 = input_bool00_15[2];
+                                Common.inputSingal.host03 = input_bool00_15[3];
+                                Common.inputSingal.host04 = input_bool00_15[4];
+                                Common.inputSingal.host05 = input_bool00_15[5];
+                                Common.inputSingal.host06 = input_bool00_15[6];
+                                Common.inputSingal.host07 = input_bool00_15[7];
+                                Common.inputSingal.host08 = input_bool00_15[8];
+                                Common.inputSingal.host09 = input_bool00_15[9];
+                                Common.inputSingal.host10 = input_bool00_15[10];
+                                Common.inputSingal.host11 = input_bool00_15[11];
+                                Common.inputSingal.host12 = input_bool00_15[12];
+                                Common.inputSingal.host13 = input_bool00_15[13];
+                                Common.inputSingal.host14 = input_bool00_15[14];
+                                Common.inputSingal.host15 = input_bool00_15[15];
 
-                                Common.inputSingal.di1_00 = result_bool16_51_2[0];
-                                Common.inputSingal.di1_01 = result_bool16_51_2[1];
-                                Common.inputSingal.di1_02 = result_bool16_51_2[2];
-                                Common.inputSingal.di1_03 = result_bool16_51_2[3];
-                                Common.inputSingal.di1_04 = result_bool16_51_2[4];
-                                Common.inputSingal.di1_05 = result_bool16_51_2[5];
-                                Common.inputSingal.di1_06 = result_bool16_51_2[6];
-                                Common.inputSingal.di1_07 = result_bool16_51_2[7];
-                                Common.inputSingal.di1_08 = result_bool16_51_2[8];
-                                Common.inputSingal.di1_09 = result_bool16_51_2[9];
-                                Common.inputSingal.di1_10 = result_bool16_51_2[10];
-                                Common.inputSingal.di1_11 = result_bool16_51_2[11];
-                                Common.inputSingal.di1_12 = result_bool16_51_2[12];
-                                Common.inputSingal.di1_13 = result_bool16_51_2[13];
-                                Common.inputSingal.di1_14 = result_bool16_51_2[14];
-                                Common.inputSingal.di1_15 = result_bool16_51_2[15];
-                                Common.inputSingal.di2_00 = result_bool32_51_3[0];
-                                Common.inputSingal.di2_01 = result_bool32_51_3[1];
-                                Common.inputSingal.di2_02 = result_bool32_51_3[2];
-                                Common.inputSingal.di2_03 = result_bool32_51_3[3];
-                                Common.inputSingal.di2_04 = result_bool32_51_3[4];
-                                Common.inputSingal.di2_05 = result_bool32_51_3[5];
-                                Common.inputSingal.di2_06 = result_bool32_51_3[6];
-                                Common.inputSingal.di2_07 = result_bool32_51_3[7];
-                                Common.inputSingal.di2_08 = result_bool32_51_3[8];
-                                Common.inputSingal.di2_09 = result_bool32_51_3[9];
-                                Common.inputSingal.di2_10 = result_bool32_51_3[10];
-                                Common.inputSingal.di2_11 = result_bool32_51_3[11];
-                                Common.inputSingal.di2_12 = result_bool32_51_3[12];
-                                Common.inputSingal.di2_13 = result_bool32_51_3[13];
-                                Common.inputSingal.di2_14 = result_bool32_51_3[14];
-                                Common.inputSingal.di2_15 = result_bool32_51_3[15];
-                                Common.inputSingal.di3_00 = result_bool48_51_4[0];
-                                Common.inputSingal.di3_01 = result_bool48_51_4[1];
-                                Common.inputSingal.di3_02 = result_bool48_51_4[2];
-                                Common.inputSingal.di3_03 = result_bool48_51_4[3];
-                                Common.inputSingal.di3_04 = result_bool48_51_4[4];
-                                Common.inputSingal.di3_05 = result_bool48_51_4[5];
-                                Common.inputSingal.di3_06 = result_bool48_51_4[6];
-                                Common.inputSingal.di3_07 = result_bool48_51_4[7];
-                                Common.inputSingal.di3_08 = result_bool48_51_4[8];
-                                Common.inputSingal.di3_09 = result_bool48_51_4[9];
-                                Common.inputSingal.di3_10 = result_bool48_51_4[10];
-                                Common.inputSingal.di3_11 = result_bool48_51_4[11];
-                                Common.inputSingal.di3_12 = result_bool48_51_4[12];
-                                Common.inputSingal.di3_13 = result_bool48_51_4[13];
-                                Common.inputSingal.di3_14 = result_bool48_51_4[14];
-                                Common.inputSingal.di3_15 = result_bool48_51_4[15];
-                                Common.inputSingal.di4_00 = result_bool64_51_5[0];
-                                Common.inputSingal.di4_01 = result_bool64_51_5[1];
-                                Common.inputSingal.di4_02 = result_bool64_51_5[2];
-                                Common.inputSingal.di4_03 = result_bool64_51_5[3];
-                                Common.inputSingal.di4_04 = result_bool64_51_5[4];
-                                Common.inputSingal.di4_05 = result_bool64_51_5[5];
-                                Common.inputSingal.di4_06 = result_bool64_51_5[6];
-                                Common.inputSingal.di4_07 = result_bool64_51_5[7];
-                                Common.inputSingal.di4_08 = result_bool64_51_5[8];
-                                Common.inputSingal.di4_09 = result_bool64_51_5[9];
-                                Common.inputSingal.di4_10 = result_bool64_51_5[10];
-                                Common.inputSingal.di4_11 = result_bool64_51_5[11];
-                                Common.inputSingal.di4_12 = result_bool64_51_5[12];
-                                Common.inputSingal.di4_13 = result_bool64_51_5[13];
-                                Common.inputSingal.di4_14 = result_bool64_51_5[14];
-                                Common.inputSingal.di4_15 = result_bool64_51_5[15];
+                                Common.inputSingal.di1_00 = input_bool16_31[0];
+                                Common.inputSingal.di1_01 = input_bool16_31[1];
+                                Common.inputSingal.di1_02 = input_bool16_31[2];
+                                Common.inputSingal.di1_03 = input_bool16_31[3];
+                                Common.inputSingal.di1_04 = input_bool16_31[4];
+                                Common.inputSingal.di1_05 = input_bool16_31[5];
+                                Common.inputSingal.di1_06 = input_bool16_31[6];
+                                Common.inputSingal.di1_07 = input_bool16_31[7];
+                                Common.inputSingal.di1_08 = input_bool16_31[8];
+                                Common.inputSingal.di1_09 = input_bool16_31[9];
+                                Common.inputSingal.di1_10 = input_bool16_31[10];
+                                Common.inputSingal.di1_11 = input_bool16_31[11];
+                                Common.inputSingal.di1_12 = input_bool16_31[12];
+                                Common.inputSingal.di1_13 = input_bool16_31[13];
+                                Common.inputSingal.di1_14 = input_bool16_31[14];
+                                Common.inputSingal.di1_15 = input_bool16_31[15];
+                                Common.inputSingal.di2_00 = input_bool32_47[0];
+                                Common.inputSingal.di2_01 = input_bool32_47[1];
+                                Common.inputSingal.di2_02 = input_bool32_47[2];
+                                Common.inputSingal.di2_03 = input_bool32_47[3];
+                                Common.inputSingal.di2_04 = input_bool32_47[4];
+                                Common.inputSingal.di2_05 = input_bool32_47[5];
+                                Common.inputSingal.di2_06 = input_bool32_47[6];
+                                Common.inputSingal.di2_07 = input_bool32_47[7];
+                                Common.inputSingal.di2_08 = input_bool32_47[8];
+                                Common.inputSingal.di2_09 = input_bool32_47[9];
+                                Common.inputSingal.di2_10 = input_bool32_47[10];
+                                Common.inputSingal.di2_11 = input_bool32_47[11];
+                                Common.inputSingal.di2_12 = input_bool32_47[12];
+                                Common.inputSingal.di2_13 = input_bool32_47[13];
+                                Common.inputSingal.di2_14 = input_bool32_47[14];
+                                Common.inputSingal.di2_15 = input_bool32_47[15];
+                                Common.inputSingal.di3_00 = input_bool48_63[0];
+                                Common.inputSingal.di3_01 = input_bool48_63[1];
+                                Common.inputSingal.di3_02 = input_bool48_63[2];
+                                Common.inputSingal.di3_03 = input_bool48_63[3];
+                                Common.inputSingal.di3_04 = input_bool48_63[4];
+                                Common.inputSingal.di3_05 = input_bool48_63[5];
+                                Common.inputSingal.di3_06 = input_bool48_63[6];
+                                Common.inputSingal.di3_07 = input_bool48_63[7];
+                                Common.inputSingal.di3_08 = input_bool48_63[8];
+                                Common.inputSingal.di3_09 = input_bool48_63[9];
+                                Common.inputSingal.di3_10 = input_bool48_63[10];
+                                Common.inputSingal.di3_11 = input_bool48_63[11];
+                                Common.inputSingal.di3_12 = input_bool48_63[12];
+                                Common.inputSingal.di3_13 = input_bool48_63[13];
+                                Common.inputSingal.di3_14 = input_bool48_63[14];
+                                Common.inputSingal.di3_15 = input_bool48_63[15];
+                                Common.inputSingal.di4_00 = input_bool64_79[0];
+                                Common.inputSingal.di4_01 = input_bool64_79[1];
+                                Common.inputSingal.di4_02 = input_bool64_79[2];
+                                Common.inputSingal.di4_03 = input_bool64_79[3];
+                                Common.inputSingal.di4_04 = input_bool64_79[4];
+                                Common.inputSingal.di4_05 = input_bool64_79[5];
+                                Common.inputSingal.di4_06 = input_bool64_79[6];
+                                Common.inputSingal.di4_07 = input_bool64_79[7];
+                                Common.inputSingal.di4_08 = input_bool64_79[8];
+                                Common.inputSingal.di4_09 = input_bool64_79[9];
+                                Common.inputSingal.di4_10 = input_bool64_79[10];
+                                Common.inputSingal.di4_11 = input_bool64_79[11];
+                                Common.inputSingal.di4_12 = input_bool64_79[12];
+                                Common.inputSingal.di4_13 = input_bool64_79[13];
+                                Common.inputSingal.di4_14 = input_bool64_79[14];
+                                Common.inputSingal.di4_15 = input_bool64_79[15];
                             }
                             break;
                         // This path reads the same first input register as the input block above,
@@ -281,24 +281,24 @@ namespace Module.Plc.ModbusTcp.Tool
                             {
                                 // One input register is enough because all four stations pack
                                 // their two request bits into this single word.
-                                HslCommunication.OperateResult<byte[]> result_scr1 = _client.Read("x=4;0", 1);
-                                if (result_scr1.IsSuccess)
+                                HslCommunication.OperateResult<byte[]> result_overturn = _client.Read("x=4;0", 1);
+                                if (result_overturn.IsSuccess)
                                 {
-                                    ushort scr1_status = _client.ByteTransform.TransUInt16(result_scr1.Content, 0);// scr1_PC需求翻转位置
-                                    bool[] new_bool = new bool[16];
-                                    new_bool = PlcBitConvert.UInt16ToBoolArray(scr1_status);
+                                    ushort overturn_status = _client.ByteTransform.TransUInt16(result_overturn.Content, 0);// scr1_PC需求翻转位置
+                                    bool[] overturn_bools = new bool[16];
+                                    overturn_bools = PlcBitConvert.UInt16ToBoolArray(overturn_status);
                                     // Each station uses a nibble. In station n the bit 4n-1 is
                                     // F_Sor and bit 4n-2 is F_Spl, so station 1 uses bits 3 and 2
                                     // and station 4 uses bits 15 and 14. The lower two bits of
                                     // each nibble are not read.
-                                    Common.overturn_scr1.F_Sor = new_bool[3];
-                                    Common.overturn_scr1.F_Spl = new_bool[2];
-                                    Common.overturn_scr2.F_Sor = new_bool[7];
-                                    Common.overturn_scr2.F_Spl = new_bool[6];
-                                    Common.overturn_scr3.F_Sor = new_bool[11];
-                                    Common.overturn_scr3.F_Spl = new_bool[10];
-                                    Common.overturn_scr4.F_Sor = new_bool[15];
-                                    Common.overturn_scr4.F_Spl = new_bool[14];
+                                    Common.overturn_scr1.F_Sor = overturn_bools[3];
+                                    Common.overturn_scr1.F_Spl = overturn_bools[2];
+                                    Common.overturn_scr2.F_Sor = overturn_bools[7];
+                                    Common.overturn_scr2.F_Spl = overturn_bools[6];
+                                    Common.overturn_scr3.F_Sor = overturn_bools[11];
+                                    Common.overturn_scr3.F_Spl = overturn_bools[10];
+                                    Common.overturn_scr4.F_Sor = overturn_bools[15];
+                                    Common.overturn_scr4.F_Spl = overturn_bools[14];
                                 }
                             }
                             break;
@@ -764,12 +764,12 @@ namespace Module.Plc.ModbusTcp.Tool
             if (_connect_state == ConnectState.Connected)
             {
                 // This reads one holding register, so location is meaningful only from 0 to 15.
-                OperateResult<byte[]> result1 = _client.Read("x=3;" + addr, 1);
-                if (result1.IsSuccess)
+                OperateResult<byte[]> readRes = _client.Read("x=3;" + addr, 1);
+                if (readRes.IsSuccess)
                 {
-                    ushort tag1 = _client.ByteTransform.TransUInt16(result1.Content, 0);
+                    ushort word = _client.ByteTransform.TransUInt16(readRes.Content, 0);
                     ushort mask = (ushort)(1 << location);
-                    if ((tag1 & mask) == mask) // 检查特定位置1是否设置
+                    if ((word & mask) == mask) // 检查特定位置1是否设置
                     {
                         result = true;
                     }
@@ -852,10 +852,10 @@ namespace Module.Plc.ModbusTcp.Tool
             if (_connect_state == ConnectState.Connected)
             {
                 // This reads exactly one holding register at the given address.
-                OperateResult<byte[]> result2 = _client.Read("x=3;" + str, 1);
-                if (result2.IsSuccess)
+                OperateResult<byte[]> readRes = _client.Read("x=3;" + str, 1);
+                if (readRes.IsSuccess)
                 {
-                    result = _client.ByteTransform.TransUInt16(result2.Content, 0);
+                    result = _client.ByteTransform.TransUInt16(readRes.Content, 0);
                 }
             }
             return result;
@@ -875,10 +875,10 @@ namespace Module.Plc.ModbusTcp.Tool
             if (_connect_state == ConnectState.Connected)
             {
                 // Two registers are read, which gives four bytes that hold one 32-bit value.
-                OperateResult<byte[]> result2 = _client.Read("x=3;" + strAddress, 2);
-                if (result2.IsSuccess)
+                OperateResult<byte[]> readRes = _client.Read("x=3;" + strAddress, 2);
+                if (readRes.IsSuccess)
                 {
-                    byte[] bytes = result2.Content;
+                    byte[] bytes = readRes.Content;
                     // The two words are swapped before decoding, so the register at the higher
                     // address supplies the high-order half, with the byte order inside each word
                     // left to ByteTransform.
@@ -927,10 +927,10 @@ namespace Module.Plc.ModbusTcp.Tool
             if (_connect_state == ConnectState.Connected)
             {
                 // Two holding registers hold one 32-bit float.
-                OperateResult<byte[]> result3 = _client.Read("x=3;" + strAddress, 2);
-                if (result3.IsSuccess)
+                OperateResult<byte[]> readRes = _client.Read("x=3;" + strAddress, 2);
+                if (readRes.IsSuccess)
                 {
-                    byte[] bytes = result3.Content;
+                    byte[] bytes = readRes.Content;
                     // The bytes within each word are swapped, as in the buffer overload, so the low
                     // word in the first register gives the native little-endian layout that the
                     // pointer read expects.
@@ -969,8 +969,8 @@ namespace Module.Plc.ModbusTcp.Tool
                 // Function code 16 writes multiple registers, one for each element of
                 // writeContent, starting at addr. The result is true only when the library reports
                 // success.
-                OperateResult result2 = _client.Write("x=16;" + addr, writeContent);
-                if (result2.IsSuccess)
+                OperateResult writeRes = _client.Write("x=16;" + addr, writeContent);
+                if (writeRes.IsSuccess)
                 {
                     result = true;
                 }
@@ -994,8 +994,8 @@ namespace Module.Plc.ModbusTcp.Tool
             byte[] content = new byte[length];
             if (_connect_state == ConnectState.Connected)
             {
-                OperateResult result1 = _client.Write("x=16;" + str, content);
-                if (result1.IsSuccess)
+                OperateResult writeRes = _client.Write("x=16;" + str, content);
+                if (writeRes.IsSuccess)
                 {
                     result = true;
                 }

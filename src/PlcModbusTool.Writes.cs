@@ -138,8 +138,8 @@ namespace Module.Plc.ModbusTcp.Tool
             {
                 // Function code 16 writes both registers in one request, so the two halves of the
                 // value arrive together.
-                var rs = _client.Write("x=16;" + addr, cmd_data);
-                if (rs.IsSuccess)
+                var writeRes = _client.Write("x=16;" + addr, cmd_data);
+                if (writeRes.IsSuccess)
                 {
                     returnBool = true;
                 }
@@ -171,9 +171,9 @@ namespace Module.Plc.ModbusTcp.Tool
             cmd_data[3] = bytes[2];
             if (_connect_state == Model.ConnectState.Connected)
             {
-                var writeres = _client.Write("x=16;" + addr, cmd_data);
+                var writeRes = _client.Write("x=16;" + addr, cmd_data);
 
-                if (writeres.IsSuccess)
+                if (writeRes.IsSuccess)
                 {
                     returnBool = true;
                 }
@@ -190,8 +190,8 @@ namespace Module.Plc.ModbusTcp.Tool
                 // The string is written as UTF-8 bytes over as many registers as it needs,
                 // starting at addr. Any following registers are overwritten with no length check
                 // here.
-                var writeres = _client.Write("x=16;" + addr, inputStr, Encoding.UTF8);
-                if (writeres.IsSuccess)
+                var writeRes = _client.Write("x=16;" + addr, inputStr, Encoding.UTF8);
+                if (writeRes.IsSuccess)
                 {
                     returnBool = true;
                 }
@@ -207,8 +207,8 @@ namespace Module.Plc.ModbusTcp.Tool
             {
                 // The value is written as one register with function code 6, and no read is done
                 // first, so all 16 bits are replaced.
-                var writeres = _client.Write("x=6;" + addr, inputStr);
-                if (writeres.IsSuccess)
+                var writeRes = _client.Write("x=6;" + addr, inputStr);
+                if (writeRes.IsSuccess)
                 {
                     returnBool = true;
                 }
@@ -262,8 +262,8 @@ namespace Module.Plc.ModbusTcp.Tool
                 ushort newhex = BoolArrayToHex(result);
 
                 // 写入修改后的值
-                var rs = _client.Write("x=6;" + addr, newhex);
-                if (rs.IsSuccess)
+                var writeRes = _client.Write("x=6;" + addr, newhex);
+                if (writeRes.IsSuccess)
                 {
                     returnBool = true;
                 }
@@ -316,7 +316,7 @@ namespace Module.Plc.ModbusTcp.Tool
             bool returnBool = false;
 
             ushort writeUshortCode = 0x1234;
-            ushort p1 = 0x1234;
+            ushort mask = 0x1234;
             if (_connect_state == Model.ConnectState.Connected)
             {
 
@@ -328,13 +328,13 @@ namespace Module.Plc.ModbusTcp.Tool
                     // mask, so every other bit keeps the value just read.
                     if (boolResult)
                     {
-                        p1 = (ushort)(1 << location);
-                        writeUshortCode |= p1;
+                        mask = (ushort)(1 << location);
+                        writeUshortCode |= mask;
                     }
                     else
                     {
-                        p1 = (ushort)(~(1 << location));
-                        writeUshortCode &= p1;
+                        mask = (ushort)(~(1 << location));
+                        writeUshortCode &= mask;
                     }
                 }
                 else

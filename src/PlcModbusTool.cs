@@ -155,9 +155,9 @@ namespace Module.Plc.ModbusTcp.Tool
             // 600 ms.
             Thread.Sleep(200);
 
-            Thread readStateT3Thread = new Thread(StartT3ColDataThread);
-            readStateT3Thread.IsBackground = true;
-            readStateT3Thread.Start();
+            Thread reconnectThread = new Thread(KeepPlcConnected);
+            reconnectThread.IsBackground = true;
+            reconnectThread.Start();
             Thread.Sleep(200);
 
             //定时删除操作日志
@@ -200,7 +200,7 @@ namespace Module.Plc.ModbusTcp.Tool
         /// Runs forever on a background thread, once a second; a reconnect is tried only while the
         /// state is not Connected, so a lost link is retried at most once per second.
         /// </summary>
-        private static void StartT3ColDataThread()
+        private static void KeepPlcConnected()
         {
             while (true)
             {
