@@ -40,7 +40,7 @@ namespace Module.Plc.ModbusTcp.Tool
             {
                 // Index i receives bit i. For example, b = 5 (00000101) gives true at indices 0
                 // and 2.
-                array[i] = ((int)b & 1) == 1;
+                array[i] = (b & 1) == 1;
                 // The shift moves the next higher bit into position 0. b is a copy of the
                 // argument, so the caller's value is unchanged.
                 b = (byte)(b >> 1);

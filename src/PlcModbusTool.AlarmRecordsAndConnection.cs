@@ -24,7 +24,6 @@ namespace Module.Plc.ModbusTcp.Tool
         public static OperateAlarmLog CreatAlarmContent(string alarmName, string content, string DeciveName,  string alarmStartTime)
         {
             OperateAlarmLog info = new OperateAlarmLog();
-            DateTime currentTime = DateTime.Now;
             string alarmLogNum;
             // If the content has no code in armAnCode, alarmLogNum is left null.
             publicProgram.armAnCode.TryGetValue(content, out alarmLogNum);
@@ -54,7 +53,6 @@ namespace Module.Plc.ModbusTcp.Tool
             // With a null start time an empty record is returned with all fields unset.
             if (alarmStartTime != null)
             {
-                DateTime currentTime = DateTime.Now;
                 string alarmLogNum;
                 publicProgram.armAnCode.TryGetValue(content, out alarmLogNum);
                 info.alarmLogNum = alarmLogNum;
@@ -156,10 +154,9 @@ namespace Module.Plc.ModbusTcp.Tool
                 if (_connect_state == ConnectState.Connected)
                 {
                     // Writes once a second, while connected, for as long as the process runs.
-                    byte On = 1;
-                    // Writes the value 1 as a 16-bit register to address "x=6;1", station 6 register 1
+                    // Writes the value 1 as a 16-bit register to address "x=6;1", function 6 register 1
                     // in HslCommunication's address syntax; the write result is not checked.
-                    var Heartbeatstate = _client.Write("x=6;1", (short)On);
+                    _client.Write("x=6;1", (short)1);
                 }
                 Thread.Sleep(1000);
             }

@@ -97,12 +97,12 @@ namespace Module.Plc.ModbusTcp.Tool
                             // A flag counts as on only when its single byte equals exactly 1. Any
                             // other nonzero value reads as off. Each test looks at one byte, so
                             // the two bytes of a register are separate flags.
-                            Common.commonClass_scr1_valve.F_BackQi = (read.Content[1009] == 1 ? true : false);
-                            Common.commonClass_scr1_valve.F_BlowQi = (read.Content[1008] == 1 ? true : false);
-                            Common.commonClass_scr1_valve.F_HighPressureWater = (read.Content[1005] == 1 ? true : false);
+                            Common.commonClass_scr1_valve.F_BackQi = read.Content[1009] == 1;
+                            Common.commonClass_scr1_valve.F_BlowQi = read.Content[1008] == 1;
+                            Common.commonClass_scr1_valve.F_HighPressureWater = read.Content[1005] == 1;
                             // Station one's valve bytes start at byte 1000. The same four valves
                             // are read again in the full valve section below.
-                            Common.commonClass_scr1_valve.F_WaferFlushing = (read.Content[1004] == 1 ? true : false);
+                            Common.commonClass_scr1_valve.F_WaferFlushing = read.Content[1004] == 1;
 
                             //读取当前配方运行时间（后两位是天数）
                             Common.stationInfo_scr1.recipeNowTime = ReadUintStyle(read.Content, 1084);
@@ -116,10 +116,10 @@ namespace Module.Plc.ModbusTcp.Tool
                             // Station two's valve bytes start at 2200. Each valve uses the same
                             // index offsets as station one: back gas at +9, blow at +8,
                             // high-pressure water at +5, flushing at +4.
-                            Common.commonClass_scr2_valve.F_BackQi = (read.Content[2209] == 1 ? true : false);
-                            Common.commonClass_scr2_valve.F_BlowQi = (read.Content[2208] == 1 ? true : false);
-                            Common.commonClass_scr2_valve.F_HighPressureWater = (read.Content[2205] == 1 ? true : false);
-                            Common.commonClass_scr2_valve.F_WaferFlushing = (read.Content[2204] == 1 ? true : false);
+                            Common.commonClass_scr2_valve.F_BackQi = read.Content[2209] == 1;
+                            Common.commonClass_scr2_valve.F_BlowQi = read.Content[2208] == 1;
+                            Common.commonClass_scr2_valve.F_HighPressureWater = read.Content[2205] == 1;
+                            Common.commonClass_scr2_valve.F_WaferFlushing = read.Content[2204] == 1;
                             Common.commonClass_scr2_flush.F_ActualPosition = ReadWriteRealStyle(read.Content, 2032);
                             Common.stationInfo_scr2.executionSteps = _client.ByteTransform.TransUInt16(read.Content, 2228);
                             // Running time for station two is at 1084 + 1200 = 2284.
@@ -132,10 +132,10 @@ namespace Module.Plc.ModbusTcp.Tool
                             Common.commonClass_scr3_scrubUpDown.F_ActualPosition = ReadWriteRealStyle(read.Content, 2832);
                             Common.commonClass_scr3_scrubLeftRight.F_ActualPosition = ReadWriteRealStyle(read.Content, 3032);
                             // Station three's valve bytes start at 3400.
-                            Common.commonClass_scr3_valve.F_BackQi=(read.Content[3409] == 1 ? true : false);
-                            Common.commonClass_scr3_valve.F_BlowQi = ( read.Content[3408] == 1 ? true : false);
-                            Common.commonClass_scr3_valve.F_HighPressureWater = ( read.Content[3405] == 1 ? true : false);
-                            Common.commonClass_scr3_valve.F_WaferFlushing = ( read.Content[3404] == 1 ? true : false);
+                            Common.commonClass_scr3_valve.F_BackQi= read.Content[3409] == 1;
+                            Common.commonClass_scr3_valve.F_BlowQi = read.Content[3408] == 1;
+                            Common.commonClass_scr3_valve.F_HighPressureWater = read.Content[3405] == 1;
+                            Common.commonClass_scr3_valve.F_WaferFlushing = read.Content[3404] == 1;
                             Common.commonClass_scr3_flush.F_ActualPosition = ReadWriteRealStyle(read.Content, 3232);
                             Common.stationInfo_scr3.executionSteps = _client.ByteTransform.TransUInt16(read.Content, 3428);
                             Common.stationInfo_scr3.recipeNowTime = ReadUintStyle(read.Content, 3484);
@@ -150,10 +150,10 @@ namespace Module.Plc.ModbusTcp.Tool
                             Common.commonClass_scr4_scrubLeftRight.F_ActualPosition = ReadWriteRealStyle(read.Content, 4232);
                             // Station four's valve bytes start at 4600. The highest valve byte
                             // used here is 4609.
-                            Common.commonClass_scr4_valve.F_BackQi = (read.Content[4609] == 1 ? true : false);
-                            Common.commonClass_scr4_valve.F_BlowQi = (read.Content[4608] == 1 ? true : false);
-                            Common.commonClass_scr4_valve.F_HighPressureWater = (read.Content[4605] == 1 ? true : false);
-                            Common.commonClass_scr4_valve.F_WaferFlushing = (read.Content[4604] == 1 ? true : false);
+                            Common.commonClass_scr4_valve.F_BackQi = read.Content[4609] == 1;
+                            Common.commonClass_scr4_valve.F_BlowQi = read.Content[4608] == 1;
+                            Common.commonClass_scr4_valve.F_HighPressureWater = read.Content[4605] == 1;
+                            Common.commonClass_scr4_valve.F_WaferFlushing = read.Content[4604] == 1;
                             Common.commonClass_scr4_flush.F_ActualPosition = ReadWriteRealStyle(read.Content, 4432);
                             Common.stationInfo_scr4.executionSteps = _client.ByteTransform.TransUInt16(read.Content, 4628);
                             Common.stationInfo_scr4.recipeNowTime = ReadUintStyle(read.Content, 4684);
@@ -217,15 +217,15 @@ namespace Module.Plc.ModbusTcp.Tool
                         Common.stationInfo_scr4.recipeAllStep = _client.ByteTransform.TransUInt16(read.Content, 4680);
 
                         //Shaft1
-                        Common.scr1Initialize = (read.Content[1101] == 1 ? true : false);
-                        Common.scr2Initialize = (read.Content[2301] == 1 ? true : false);
-                        Common.scr3Initialize = (read.Content[3501] == 1 ? true : false);
-                        Common.scr4Initialize = (read.Content[4701] == 1 ? true : false);
+                        Common.scr1Initialize = read.Content[1101] == 1;
+                        Common.scr2Initialize = read.Content[2301] == 1;
+                        Common.scr3Initialize = read.Content[3501] == 1;
+                        Common.scr4Initialize = read.Content[4701] == 1;
 
                         // The main-shaft axis block starts at the station base. Enable is at byte
                         // 1, home OK at byte 7 and the limit flag at byte 27.
-                        Common.commonClass_scr1_mainShaft.F_Enable = (read.Content[1] == 1 ? true : false);
-                        Common.commonClass_scr1_mainShaft.F_Home_Ok = (read.Content[7] == 1 ? true : false);
+                        Common.commonClass_scr1_mainShaft.F_Enable = read.Content[1] == 1;
+                        Common.commonClass_scr1_mainShaft.F_Home_Ok = read.Content[7] == 1;
                         Common.commonClass_scr1_mainShaft.F_ActualVelocity = ReadWriteRealStyle(read.Content, 36);
                         Common.commonClass_scr1_mainShaft.F_Acceleration = ReadWriteRealStyle(read.Content, 68);
                         Common.commonClass_scr1_mainShaft.F_Deceleration = ReadWriteRealStyle(read.Content, 60);
@@ -234,15 +234,15 @@ namespace Module.Plc.ModbusTcp.Tool
                         // thimble's error code below uses TransUInt32 at +188 of its block
                         // instead.
                         Common.commonClass_scr1_mainShaft.F_ErrorCode = ReadUintStyle(read.Content, 44);
-                        Common.commonClass_scr1_mainShaft.F_Sor = (read.Content[27] == 1 ? true : false);
+                        Common.commonClass_scr1_mainShaft.F_Sor = read.Content[27] == 1;
 
                         // Shift1
-                        Common.commonClass_scr1_thimble.F_Enable = (read.Content[201] == 1 ? true : false);
-                        Common.commonClass_scr1_thimble.F_Home = (read.Content[207] == 1 ? true : false);
+                        Common.commonClass_scr1_thimble.F_Enable = read.Content[201] == 1;
+                        Common.commonClass_scr1_thimble.F_Home = read.Content[207] == 1;
                         // This error code is at 388 = 200 + 188. The op-mode flag is read from
                         // byte 389, which lies inside those same four bytes.
                         Common.commonClass_scr1_thimble.F_ErrorCode = _client.ByteTransform.TransUInt32(read.Content, 388);
-                        Common.commonClass_scr1_thimble.F_Op_M = (read.Content[389] == 1 ? true : false);
+                        Common.commonClass_scr1_thimble.F_Op_M = read.Content[389] == 1;
 
                         // Comparing the byte's text with "1" is the same as comparing the byte
                         // with 1. Only the value 1 sets the flag.
@@ -279,10 +279,10 @@ namespace Module.Plc.ModbusTcp.Tool
                         Common.commonClass_scr1_thimble.F_Position_M9 = ReadWriteRealStyle(read.Content, 344);
 
                         // Shift2
-                        Common.commonClass_scr1_scrubUpDown.F_Svon = (read.Content[401] == 1 ? true : false);
-                        Common.commonClass_scr1_scrubUpDown.F_Jog_Rev = (read.Content[404] == 1 ? true : false);
-                        Common.commonClass_scr1_scrubUpDown.F__Reserve3 = (read.Content[407] == 1 ? true : false);
-                        Common.commonClass_scr1_scrubUpDown.F__Reserve4 = (read.Content[589] == 1 ? true : false);
+                        Common.commonClass_scr1_scrubUpDown.F_Svon = read.Content[401] == 1;
+                        Common.commonClass_scr1_scrubUpDown.F_Jog_Rev = read.Content[404] == 1;
+                        Common.commonClass_scr1_scrubUpDown.F__Reserve3 = read.Content[407] == 1;
+                        Common.commonClass_scr1_scrubUpDown.F__Reserve4 = read.Content[589] == 1;
                         // Takes the first 30 bytes of the up/down block. The limit flags at
                         // indexes 26 and 27 of this slice are the same bytes as read.Content[426]
                         // and [427].
@@ -319,10 +319,10 @@ namespace Module.Plc.ModbusTcp.Tool
                         Common.commonClass_scr1_scrubUpDown.F_Position_M8 = ReadWriteRealStyle(read.Content, 540);
                         Common.commonClass_scr1_scrubUpDown.F_Position_M9 = ReadWriteRealStyle(read.Content, 544);
                         // Shift3
-                        Common.commonClass_scr1_scrubLeftRight.F_Svon = (read.Content[601] == 1 ? true : false);
-                        Common.commonClass_scr1_scrubLeftRight.F_Jog_Rev = (read.Content[604] == 1 ? true : false);
-                        Common.commonClass_scr1_scrubLeftRight.F__Reserve3 = (read.Content[607] == 1 ? true : false);
-                        Common.commonClass_scr1_scrubLeftRight.F__Reserve4 = (read.Content[789] == 1 ? true : false);
+                        Common.commonClass_scr1_scrubLeftRight.F_Svon = read.Content[601] == 1;
+                        Common.commonClass_scr1_scrubLeftRight.F_Jog_Rev = read.Content[604] == 1;
+                        Common.commonClass_scr1_scrubLeftRight.F__Reserve3 = read.Content[607] == 1;
+                        Common.commonClass_scr1_scrubLeftRight.F__Reserve4 = read.Content[789] == 1;
                         // The 30-byte slice starting at 600 covers the left/right axis's limit
                         // flags at 626 and 627.
                         byte[] runState_Scr1_Slr = _client.ByteTransform.TransByte(read.Content, 600, 30);
@@ -355,10 +355,10 @@ namespace Module.Plc.ModbusTcp.Tool
                         Common.commonClass_scr1_scrubLeftRight.F_Position_M9 = ReadWriteRealStyle(read.Content, 744);
 
                         //Shift4
-                        Common.commonClass_scr1_flush.F_Svon = (read.Content[801] == 1 ? true : false);
-                        Common.commonClass_scr1_flush.F_Jog_Rev = (read.Content[804] == 1 ? true : false);
-                        Common.commonClass_scr1_flush.F__Reserve3 = (read.Content[807] == 1 ? true : false);
-                        Common.commonClass_scr1_flush.F__Reserve4 = (read.Content[989] == 1 ? true : false);
+                        Common.commonClass_scr1_flush.F_Svon = read.Content[801] == 1;
+                        Common.commonClass_scr1_flush.F_Jog_Rev = read.Content[804] == 1;
+                        Common.commonClass_scr1_flush.F__Reserve3 = read.Content[807] == 1;
+                        Common.commonClass_scr1_flush.F__Reserve4 = read.Content[989] == 1;
                         // The 30-byte slice starting at 800 covers the flush axis's limit flags at
                         // 826 and 827.
                         byte[] runState_Scr1_Flush = _client.ByteTransform.TransByte(read.Content, 800, 30);
@@ -392,24 +392,24 @@ namespace Module.Plc.ModbusTcp.Tool
                         Common.commonClass_scr1_flush.F_Position_M9 = ReadWriteRealStyle(read.Content, 944);
 
                         //阀状态
-                        Common.commonClass_scr1_valve.F_OverLiftingCylinder = (read.Content[1000] == 1 ? true : false);
-                        Common.commonClass_scr1_valve.F_OverCenterCylinder = (read.Content[1003] == 1 ? true : false);
-                        Common.commonClass_scr1_valve.F_CaptureCupCylinder = (read.Content[1002] == 1 ? true : false);
-                        Common.commonClass_scr1_valve.F_BackQi = (read.Content[1009] == 1 ? true : false);
-                        Common.commonClass_scr1_valve.F_BlowQi = (read.Content[1008] == 1 ? true : false);
-                        Common.commonClass_scr1_valve.F_VacuumSuction = (read.Content[1001] == 1 ? true : false);
-                        Common.commonClass_scr1_valve.F_HighPressureWater = (read.Content[1005] == 1 ? true : false);
-                        Common.commonClass_scr1_valve.F_WaferFlushing = (read.Content[1004] == 1 ? true : false);
-                        Common.commonClass_scr1_valve.F_VacuumBlowing = (read.Content[1007] == 1 ? true : false);
-                        Common.commonClass_scr1_valve.F_VacuumDrainage = (read.Content[1006] == 1 ? true : false);
-                        Common.commonClass_scr1_valve.F_Wash = (read.Content[1011] == 1 ? true : false);
+                        Common.commonClass_scr1_valve.F_OverLiftingCylinder = read.Content[1000] == 1;
+                        Common.commonClass_scr1_valve.F_OverCenterCylinder = read.Content[1003] == 1;
+                        Common.commonClass_scr1_valve.F_CaptureCupCylinder = read.Content[1002] == 1;
+                        Common.commonClass_scr1_valve.F_BackQi = read.Content[1009] == 1;
+                        Common.commonClass_scr1_valve.F_BlowQi = read.Content[1008] == 1;
+                        Common.commonClass_scr1_valve.F_VacuumSuction = read.Content[1001] == 1;
+                        Common.commonClass_scr1_valve.F_HighPressureWater = read.Content[1005] == 1;
+                        Common.commonClass_scr1_valve.F_WaferFlushing = read.Content[1004] == 1;
+                        Common.commonClass_scr1_valve.F_VacuumBlowing = read.Content[1007] == 1;
+                        Common.commonClass_scr1_valve.F_VacuumDrainage = read.Content[1006] == 1;
+                        Common.commonClass_scr1_valve.F_Wash = read.Content[1011] == 1;
 
                         // The movement and turnover fields are at +100 onwards in the valve block:
                         // single action at 1100, init at 1101, repair at 1105, turnover values at
                         // 1120 through 1136 in 4-byte steps, and jog/manual flags at 1140 through
                         // 1143.
-                        Common.commonClass_scr1_movement.F_StationSingleAction = (read.Content[1100] == 1 ? true : false);
-                        Common.commonClass_scr1_movement.F_StationRepair = (read.Content[1105] == 1 ? true : false);
+                        Common.commonClass_scr1_movement.F_StationSingleAction = read.Content[1100] == 1;
+                        Common.commonClass_scr1_movement.F_StationRepair = read.Content[1105] == 1;
                         Common.overturn_scr1.F_CurrentLocation = ReadWriteRealStyle(read.Content, 1120);
                         Common.overturn_scr1.F_OverturnLocation = ReadWriteRealStyle(read.Content, 1124);
                         Common.overturn_scr1.F_OverturnSpeed = ReadWriteRealStyle(read.Content, 1128);
@@ -418,45 +418,45 @@ namespace Module.Plc.ModbusTcp.Tool
                         // Forward and reverse jog are at +140 and +141, manual turnover at +142
                         // and manual home at +143. Moving any of them means changing both the read
                         // and the meaning.
-                        Common.overturn_scr1.F_ForewardJog = (read.Content[1140] == 1 ? true : false);
-                        Common.overturn_scr1.F_ReversalJog = (read.Content[1141] == 1 ? true : false);
-                        Common.overturn_scr1.F_HandHome = (read.Content[1143] == 1 ? true : false);
-                        Common.overturn_scr1.F_HandOverturn = (read.Content[1142] == 1 ? true : false);
+                        Common.overturn_scr1.F_ForewardJog = read.Content[1140] == 1;
+                        Common.overturn_scr1.F_ReversalJog = read.Content[1141] == 1;
+                        Common.overturn_scr1.F_HandHome = read.Content[1143] == 1;
+                        Common.overturn_scr1.F_HandOverturn = read.Content[1142] == 1;
 
                         //站一的初始化状态
-                        Common.commonClass_scr1_movement.F_StationInitialization = (read.Content[1101] == 1 ? true : false);
+                        Common.commonClass_scr1_movement.F_StationInitialization = read.Content[1101] == 1;
 
                         //Shaft2
                         
-                        Common.commonClass_scr2_mainShaft.F_Enable = (read.Content[1201] == 1 ? true : false);
-                        Common.commonClass_scr2_mainShaft.F_Home_Ok = (read.Content[1207] == 1 ? true : false);
+                        Common.commonClass_scr2_mainShaft.F_Enable = read.Content[1201] == 1;
+                        Common.commonClass_scr2_mainShaft.F_Home_Ok = read.Content[1207] == 1;
                         Common.commonClass_scr2_mainShaft.F_ActualVelocity = ReadWriteRealStyle(read.Content, 1236);
                         Common.commonClass_scr2_mainShaft.F_Acceleration = ReadWriteRealStyle(read.Content, 1268);
                         Common.commonClass_scr2_mainShaft.F_Deceleration = ReadWriteRealStyle(read.Content, 1260);
                         Common.commonClass_scr2_mainShaft.F_Velocity_M4 = ReadWriteRealStyle(read.Content, 1364);
                         Common.commonClass_scr2_mainShaft.F_ErrorCode = ReadUintStyle(read.Content, 1244);
-                        Common.commonClass_scr2_mainShaft.F_Sor = (read.Content[1227] == 1 ? true : false);
+                        Common.commonClass_scr2_mainShaft.F_Sor = read.Content[1227] == 1;
 
                         // Station two's init byte is at 2301 = 1101 + 1200. It is the same byte as
                         // scr2Initialize.
-                        Common.commonClass_scr2_movement.F_StationInitialization = (read.Content[2301] == 1 ? true : false);
+                        Common.commonClass_scr2_movement.F_StationInitialization = read.Content[2301] == 1;
 
                         //Shift1
                         byte[] data_axis5 = new byte[200];
                         // Copying 200 bytes from 1400 needs the read to have at least 1600 bytes.
                         // The 4800-byte buffer satisfies that.
                         Array.Copy(read.Content, 1400, data_axis5, 0, 200);
-                        Common.commonClass_scr2_thimble.F_Enable = (data_axis5[1] == 1 ? true : false);
-                        Common.commonClass_scr2_thimble.F_Home = (data_axis5[7] == 1 ? true : false);
+                        Common.commonClass_scr2_thimble.F_Enable = data_axis5[1] == 1;
+                        Common.commonClass_scr2_thimble.F_Home = data_axis5[7] == 1;
                         // The thimble error code takes four bytes starting at +188 of the copy.
                         // The op-mode byte at +189 overlaps it.
                         Common.commonClass_scr2_thimble.F_ErrorCode = _client.ByteTransform.TransUInt32(data_axis5, 188);
-                        Common.commonClass_scr2_thimble.F_Op_M = (data_axis5[189] == 1 ? true : false);
+                        Common.commonClass_scr2_thimble.F_Op_M = data_axis5[189] == 1;
 
                         // Same limit-flag rule as before: byte 27 and byte 26 of the block, true
                         // only when the value is exactly 1.
-                        Common.commonClass_scr2_thimble.F_Sor = (data_axis5[27] == 1 ? true : false);
-                        Common.commonClass_scr2_thimble.F_Spl = (data_axis5[26] == 1 ? true : false);
+                        Common.commonClass_scr2_thimble.F_Sor = data_axis5[27] == 1;
+                        Common.commonClass_scr2_thimble.F_Spl = data_axis5[26] == 1;
                         Common.commonClass_scr2_thimble.F_ActualPosition = ReadWriteRealStyle(data_axis5, 32);
                         Common.commonClass_scr2_thimble.F_Velocity_M4 = ReadWriteRealStyle(data_axis5, 164);
                         Common.commonClass_scr2_thimble.F_Home_Offset = ReadWriteRealStyle(data_axis5, 68);
@@ -470,10 +470,10 @@ namespace Module.Plc.ModbusTcp.Tool
                         //Shift2
                         byte[] data_axis6 = new byte[200];
                         Array.Copy(read.Content, 1600, data_axis6, 0, 200);
-                        Common.commonClass_scr2_scrubUpDown.F_Svon = (data_axis6[1] == 1 ? true : false);
-                        Common.commonClass_scr2_scrubUpDown.F_Jog_Rev = (data_axis6[4] == 1 ? true : false);
-                        Common.commonClass_scr2_scrubUpDown.F__Reserve3 = (data_axis6[7] == 1 ? true : false);
-                        Common.commonClass_scr2_scrubUpDown.F__Reserve4 = (data_axis6[189] == 1 ? true : false);
+                        Common.commonClass_scr2_scrubUpDown.F_Svon = data_axis6[1] == 1;
+                        Common.commonClass_scr2_scrubUpDown.F_Jog_Rev = data_axis6[4] == 1;
+                        Common.commonClass_scr2_scrubUpDown.F__Reserve3 = data_axis6[7] == 1;
+                        Common.commonClass_scr2_scrubUpDown.F__Reserve4 = data_axis6[189] == 1;
                         // Takes the first 30 bytes of the copy only to read the limit flags at
                         // indexes 26 and 27.
                         byte[] runState_Scr2_Sds = _client.ByteTransform.TransByte(data_axis6, 0, 30);
@@ -509,10 +509,10 @@ namespace Module.Plc.ModbusTcp.Tool
                         // Shift3
                         byte[] data_axis7 = new byte[200];
                         Array.Copy(read.Content, 1800, data_axis7, 0, 200);
-                        Common.commonClass_scr2_scrubLeftRight.F_Svon = (data_axis7[1] == 1 ? true : false);
-                        Common.commonClass_scr2_scrubLeftRight.F_Jog_Rev = (data_axis7[4] == 1 ? true : false);
-                        Common.commonClass_scr2_scrubLeftRight.F__Reserve3 = (data_axis7[7] == 1 ? true : false);
-                        Common.commonClass_scr2_scrubLeftRight.F__Reserve4 = (data_axis7[189] == 1 ? true : false);
+                        Common.commonClass_scr2_scrubLeftRight.F_Svon = data_axis7[1] == 1;
+                        Common.commonClass_scr2_scrubLeftRight.F_Jog_Rev = data_axis7[4] == 1;
+                        Common.commonClass_scr2_scrubLeftRight.F__Reserve3 = data_axis7[7] == 1;
+                        Common.commonClass_scr2_scrubLeftRight.F__Reserve4 = data_axis7[189] == 1;
                         byte[] runState_Scr2_Slr = _client.ByteTransform.TransByte(data_axis7, 0, 30);
 
                         if (runState_Scr2_Slr[27].ToString() == "1")
@@ -546,10 +546,10 @@ namespace Module.Plc.ModbusTcp.Tool
                         //Shift4
                         byte[] data_axis8 = new byte[200];
                         Array.Copy(read.Content, 2000, data_axis8, 0, 200);
-                        Common.commonClass_scr2_flush.F_Svon = (data_axis8[1] == 1 ? true : false);
-                        Common.commonClass_scr2_flush.F_Jog_Rev = (data_axis8[4] == 1 ? true : false);
-                        Common.commonClass_scr2_flush.F__Reserve3 = (data_axis8[7] == 1 ? true : false);
-                        Common.commonClass_scr2_flush.F__Reserve4 = (data_axis8[189] == 1 ? true : false);
+                        Common.commonClass_scr2_flush.F_Svon = data_axis8[1] == 1;
+                        Common.commonClass_scr2_flush.F_Jog_Rev = data_axis8[4] == 1;
+                        Common.commonClass_scr2_flush.F__Reserve3 = data_axis8[7] == 1;
+                        Common.commonClass_scr2_flush.F__Reserve4 = data_axis8[189] == 1;
                         byte[] runState_Scr2_Flush = _client.ByteTransform.TransByte(data_axis8, 0, 30);
 
                         if (runState_Scr2_Flush[27].ToString() == "1")
@@ -585,49 +585,49 @@ namespace Module.Plc.ModbusTcp.Tool
                         // The 200-byte copy also covers the station info words at 2220 through
                         // 2283. Those are read straight from read.Content above instead.
                         Array.Copy(read.Content, 2200, data_axis9, 0, 200);
-                        Common.commonClass_scr2_valve.F_OverLiftingCylinder = (data_axis9[0] == 1 ? true : false);
-                        Common.commonClass_scr2_valve.F_OverCenterCylinder = (data_axis9[3] == 1 ? true : false);
-                        Common.commonClass_scr2_valve.F_CaptureCupCylinder = (data_axis9[2] == 1 ? true : false);
-                        Common.commonClass_scr2_valve.F_BackQi = (data_axis9[9] == 1 ? true : false);
-                        Common.commonClass_scr2_valve.F_BlowQi = (data_axis9[8] == 1 ? true : false);
-                        Common.commonClass_scr2_valve.F_VacuumSuction = (data_axis9[1] == 1 ? true : false);
-                        Common.commonClass_scr2_valve.F_HighPressureWater = (data_axis9[5] == 1 ? true : false);
-                        Common.commonClass_scr2_valve.F_WaferFlushing = (data_axis9[4] == 1 ? true : false);
-                        Common.commonClass_scr2_valve.F_VacuumBlowing = (data_axis9[7] == 1 ? true : false);
-                        Common.commonClass_scr2_valve.F_VacuumDrainage = (data_axis9[6] == 1 ? true : false);
-                        Common.commonClass_scr2_valve.F_Wash = (data_axis9[11] == 1 ? true : false);
+                        Common.commonClass_scr2_valve.F_OverLiftingCylinder = data_axis9[0] == 1;
+                        Common.commonClass_scr2_valve.F_OverCenterCylinder = data_axis9[3] == 1;
+                        Common.commonClass_scr2_valve.F_CaptureCupCylinder = data_axis9[2] == 1;
+                        Common.commonClass_scr2_valve.F_BackQi = data_axis9[9] == 1;
+                        Common.commonClass_scr2_valve.F_BlowQi = data_axis9[8] == 1;
+                        Common.commonClass_scr2_valve.F_VacuumSuction = data_axis9[1] == 1;
+                        Common.commonClass_scr2_valve.F_HighPressureWater = data_axis9[5] == 1;
+                        Common.commonClass_scr2_valve.F_WaferFlushing = data_axis9[4] == 1;
+                        Common.commonClass_scr2_valve.F_VacuumBlowing = data_axis9[7] == 1;
+                        Common.commonClass_scr2_valve.F_VacuumDrainage = data_axis9[6] == 1;
+                        Common.commonClass_scr2_valve.F_Wash = data_axis9[11] == 1;
 
                         // Single action at +100 and repair at +105. Station two's init flag at
                         // +101 is read from the full buffer (2301) above.
-                        Common.commonClass_scr2_movement.F_StationSingleAction = (data_axis9[100] == 1 ? true : false);
-                        Common.commonClass_scr2_movement.F_StationRepair = (data_axis9[105] == 1 ? true : false);
+                        Common.commonClass_scr2_movement.F_StationSingleAction = data_axis9[100] == 1;
+                        Common.commonClass_scr2_movement.F_StationRepair = data_axis9[105] == 1;
                         Common.overturn_scr2.F_CurrentLocation = ReadWriteRealStyle(data_axis9, 120);
                         Common.overturn_scr2.F_OverturnLocation = ReadWriteRealStyle(data_axis9, 124);
                         Common.overturn_scr2.F_OverturnSpeed = ReadWriteRealStyle(data_axis9, 128);
                         Common.overturn_scr2.F_HomeSpeed = ReadWriteRealStyle(data_axis9, 132);
                         Common.overturn_scr2.F_HomeShifting = ReadWriteRealStyle(data_axis9, 136);
-                        Common.overturn_scr2.F_ForewardJog = (data_axis9[140] == 1 ? true : false);
-                        Common.overturn_scr2.F_ReversalJog = (data_axis9[141] == 1 ? true : false);
-                        Common.overturn_scr2.F_HandHome = (data_axis9[143] == 1 ? true : false);
-                        Common.overturn_scr2.F_HandOverturn = (data_axis9[142] == 1 ? true : false);
+                        Common.overturn_scr2.F_ForewardJog = data_axis9[140] == 1;
+                        Common.overturn_scr2.F_ReversalJog = data_axis9[141] == 1;
+                        Common.overturn_scr2.F_HandHome = data_axis9[143] == 1;
+                        Common.overturn_scr2.F_HandOverturn = data_axis9[142] == 1;
 
                         //Shaft3
-                        Common.commonClass_scr3_mainShaft.F_Enable = (read.Content[2401] == 1 ? true : false);
-                        Common.commonClass_scr3_mainShaft.F_Home_Ok = (read.Content[2407] == 1 ? true : false);
+                        Common.commonClass_scr3_mainShaft.F_Enable = read.Content[2401] == 1;
+                        Common.commonClass_scr3_mainShaft.F_Home_Ok = read.Content[2407] == 1;
                         Common.commonClass_scr3_mainShaft.F_ActualVelocity = ReadWriteRealStyle(read.Content, 2436);
                         Common.commonClass_scr3_mainShaft.F_Acceleration = ReadWriteRealStyle(read.Content, 2468);
                         Common.commonClass_scr3_mainShaft.F_Deceleration = ReadWriteRealStyle(read.Content, 2460);
                         Common.commonClass_scr3_mainShaft.F_Velocity_M4 = ReadWriteRealStyle(read.Content, 2564);
                         Common.commonClass_scr3_mainShaft.F_ErrorCode = ReadUintStyle(read.Content, 2444);
-                        Common.commonClass_scr3_mainShaft.F_Sor = (read.Content[2427] == 1 ? true : false);
+                        Common.commonClass_scr3_mainShaft.F_Sor = read.Content[2427] == 1;
 
                         //Shift1
                         byte[] data_axis10 = new byte[200];
                         Array.Copy(read.Content, 2600, data_axis10, 0, 200);
-                        Common.commonClass_scr3_thimble.F_Enable = (data_axis10[1] == 1 ? true : false);
-                        Common.commonClass_scr3_thimble.F_Home = (data_axis10[7] == 1 ? true : false);
+                        Common.commonClass_scr3_thimble.F_Enable = data_axis10[1] == 1;
+                        Common.commonClass_scr3_thimble.F_Home = data_axis10[7] == 1;
                         Common.commonClass_scr3_thimble.F_ErrorCode = _client.ByteTransform.TransUInt32(data_axis10, 188);
-                        Common.commonClass_scr3_thimble.F_Op_M = (data_axis10[189] == 1 ? true : false);
+                        Common.commonClass_scr3_thimble.F_Op_M = data_axis10[189] == 1;
 
                         if (data_axis10[27].ToString() == "1")
                         {
@@ -662,10 +662,10 @@ namespace Module.Plc.ModbusTcp.Tool
                         // Station three's up/down block is 2800 to 2999. This one is read straight
                         // from the copy without the 30-byte slice; the indexes are the same.
                         Array.Copy(read.Content, 2800, data_axis11, 0, 200);
-                        Common.commonClass_scr3_scrubUpDown.F_Svon = (data_axis11[1] == 1 ? true : false);
-                        Common.commonClass_scr3_scrubUpDown.F_Jog_Rev = (data_axis11[4] == 1 ? true : false);
-                        Common.commonClass_scr3_scrubUpDown.F__Reserve3 = (data_axis11[7] == 1 ? true : false);
-                        Common.commonClass_scr3_scrubUpDown.F__Reserve4 = (data_axis11[189] == 1 ? true : false);
+                        Common.commonClass_scr3_scrubUpDown.F_Svon = data_axis11[1] == 1;
+                        Common.commonClass_scr3_scrubUpDown.F_Jog_Rev = data_axis11[4] == 1;
+                        Common.commonClass_scr3_scrubUpDown.F__Reserve3 = data_axis11[7] == 1;
+                        Common.commonClass_scr3_scrubUpDown.F__Reserve4 = data_axis11[189] == 1;
 
                         if (data_axis11[27].ToString() == "1")
                         {
@@ -700,10 +700,10 @@ namespace Module.Plc.ModbusTcp.Tool
                         byte[] data_axis12 = new byte[200];
                         // Station three's left/right block is 3000 to 3199.
                         Array.Copy(read.Content, 3000, data_axis12, 0, 200);
-                        Common.commonClass_scr3_scrubLeftRight.F_Svon = (data_axis12[1] == 1 ? true : false);
-                        Common.commonClass_scr3_scrubLeftRight.F_Jog_Rev = (data_axis12[4] == 1 ? true : false);
-                        Common.commonClass_scr3_scrubLeftRight.F__Reserve3 = (data_axis12[7] == 1 ? true : false);
-                        Common.commonClass_scr3_scrubLeftRight.F__Reserve4 = (data_axis12[189] == 1 ? true : false);
+                        Common.commonClass_scr3_scrubLeftRight.F_Svon = data_axis12[1] == 1;
+                        Common.commonClass_scr3_scrubLeftRight.F_Jog_Rev = data_axis12[4] == 1;
+                        Common.commonClass_scr3_scrubLeftRight.F__Reserve3 = data_axis12[7] == 1;
+                        Common.commonClass_scr3_scrubLeftRight.F__Reserve4 = data_axis12[189] == 1;
 
                         if (data_axis12[27].ToString() == "1")
                         {
@@ -736,10 +736,10 @@ namespace Module.Plc.ModbusTcp.Tool
                         byte[] data_axis13 = new byte[200];
                         // Station three's flush block is 3200 to 3399.
                         Array.Copy(read.Content, 3200, data_axis13, 0, 200);
-                        Common.commonClass_scr3_flush.F_Svon = (data_axis13[1] == 1 ? true : false);
-                        Common.commonClass_scr3_flush.F_Jog_Rev = (data_axis13[4] == 1 ? true : false);
-                        Common.commonClass_scr3_flush.F__Reserve3 = (data_axis13[7] == 1 ? true : false);
-                        Common.commonClass_scr3_flush.F__Reserve4 = (data_axis13[189] == 1 ? true : false);
+                        Common.commonClass_scr3_flush.F_Svon = data_axis13[1] == 1;
+                        Common.commonClass_scr3_flush.F_Jog_Rev = data_axis13[4] == 1;
+                        Common.commonClass_scr3_flush.F__Reserve3 = data_axis13[7] == 1;
+                        Common.commonClass_scr3_flush.F__Reserve4 = data_axis13[189] == 1;
 
                         if (data_axis13[27].ToString() == "1")
                         {
@@ -773,51 +773,51 @@ namespace Module.Plc.ModbusTcp.Tool
                         byte[] data_axis14 = new byte[200];
                         // Station three's valve and movement block is 3400 to 3599.
                         Array.Copy(read.Content, 3400, data_axis14, 0, 200);
-                        Common.commonClass_scr3_valve.F_OverLiftingCylinder = (data_axis14[0] == 1 ? true : false);
-                        Common.commonClass_scr3_valve.F_OverCenterCylinder = (data_axis14[3] == 1 ? true : false);
-                        Common.commonClass_scr3_valve.F_CaptureCupCylinder = (data_axis14[2] == 1 ? true : false);
-                        Common.commonClass_scr3_valve.F_BackQi = (data_axis14[9] == 1 ? true : false);
-                        Common.commonClass_scr3_valve.F_BlowQi = (data_axis14[8] == 1 ? true : false);
-                        Common.commonClass_scr3_valve.F_VacuumSuction = (data_axis14[1] == 1 ? true : false);
-                        Common.commonClass_scr3_valve.F_HighPressureWater = (data_axis14[5] == 1 ? true : false);
-                        Common.commonClass_scr3_valve.F_WaferFlushing = (data_axis14[4] == 1 ? true : false);
-                        Common.commonClass_scr3_valve.F_VacuumBlowing = (data_axis14[7] == 1 ? true : false);
-                        Common.commonClass_scr3_valve.F_VacuumDrainage = (data_axis14[6] == 1 ? true : false);
-                        Common.commonClass_scr3_valve.F_Wash = (data_axis14[11] == 1 ? true : false);
+                        Common.commonClass_scr3_valve.F_OverLiftingCylinder = data_axis14[0] == 1;
+                        Common.commonClass_scr3_valve.F_OverCenterCylinder = data_axis14[3] == 1;
+                        Common.commonClass_scr3_valve.F_CaptureCupCylinder = data_axis14[2] == 1;
+                        Common.commonClass_scr3_valve.F_BackQi = data_axis14[9] == 1;
+                        Common.commonClass_scr3_valve.F_BlowQi = data_axis14[8] == 1;
+                        Common.commonClass_scr3_valve.F_VacuumSuction = data_axis14[1] == 1;
+                        Common.commonClass_scr3_valve.F_HighPressureWater = data_axis14[5] == 1;
+                        Common.commonClass_scr3_valve.F_WaferFlushing = data_axis14[4] == 1;
+                        Common.commonClass_scr3_valve.F_VacuumBlowing = data_axis14[7] == 1;
+                        Common.commonClass_scr3_valve.F_VacuumDrainage = data_axis14[6] == 1;
+                        Common.commonClass_scr3_valve.F_Wash = data_axis14[11] == 1;
 
-                        Common.commonClass_scr3_movement.F_StationSingleAction = (data_axis14[100] == 1 ? true : false);
-                        Common.commonClass_scr3_movement.F_StationRepair = (data_axis14[105] == 1 ? true : false);
+                        Common.commonClass_scr3_movement.F_StationSingleAction = data_axis14[100] == 1;
+                        Common.commonClass_scr3_movement.F_StationRepair = data_axis14[105] == 1;
                         Common.overturn_scr3.F_CurrentLocation = ReadWriteRealStyle(data_axis14, 120);
                         Common.overturn_scr3.F_OverturnLocation = ReadWriteRealStyle(data_axis14, 124);
                         Common.overturn_scr3.F_OverturnSpeed = ReadWriteRealStyle(data_axis14, 128);
                         Common.overturn_scr3.F_HomeSpeed = ReadWriteRealStyle(data_axis14, 132);
                         Common.overturn_scr3.F_HomeShifting = ReadWriteRealStyle(data_axis14, 136);
-                        Common.overturn_scr3.F_ForewardJog = (data_axis14[140] == 1 ? true : false);
-                        Common.overturn_scr3.F_ReversalJog = (data_axis14[141] == 1 ? true : false);
-                        Common.overturn_scr3.F_HandHome = (data_axis14[143] == 1 ? true : false);
-                        Common.overturn_scr3.F_HandOverturn = (data_axis14[142] == 1 ? true : false);
+                        Common.overturn_scr3.F_ForewardJog = data_axis14[140] == 1;
+                        Common.overturn_scr3.F_ReversalJog = data_axis14[141] == 1;
+                        Common.overturn_scr3.F_HandHome = data_axis14[143] == 1;
+                        Common.overturn_scr3.F_HandOverturn = data_axis14[142] == 1;
 
                         // Station three's init flag is at 3501 = 2400 + 1101.
-                        Common.commonClass_scr3_movement.F_StationInitialization = (read.Content[3501] == 1 ? true : false);
+                        Common.commonClass_scr3_movement.F_StationInitialization = read.Content[3501] == 1;
 
                         //Shaft4
-                        Common.commonClass_scr4_mainShaft.F_Enable = (read.Content[3601] == 1 ? true : false);
-                        Common.commonClass_scr4_mainShaft.F_Home_Ok = (read.Content[3607] == 1 ? true : false);
+                        Common.commonClass_scr4_mainShaft.F_Enable = read.Content[3601] == 1;
+                        Common.commonClass_scr4_mainShaft.F_Home_Ok = read.Content[3607] == 1;
                         Common.commonClass_scr4_mainShaft.F_ActualVelocity = ReadWriteRealStyle(read.Content, 3636);
                         Common.commonClass_scr4_mainShaft.F_Acceleration = ReadWriteRealStyle(read.Content, 3668);
                         Common.commonClass_scr4_mainShaft.F_Deceleration = ReadWriteRealStyle(read.Content, 3660);
                         Common.commonClass_scr4_mainShaft.F_Velocity_M4 = ReadWriteRealStyle(read.Content, 3764);
                         Common.commonClass_scr4_mainShaft.F_ErrorCode = ReadUintStyle(read.Content, 3644);
-                        Common.commonClass_scr4_mainShaft.F_Sor = (read.Content[3627] == 1 ? true : false);
+                        Common.commonClass_scr4_mainShaft.F_Sor = read.Content[3627] == 1;
 
                         //Shift1
                         byte[] data_axis15 = new byte[200];
                         // Station four's thimble block is 3800 to 3999.
                         Array.Copy(read.Content, 3800, data_axis15, 0, 200);
-                        Common.commonClass_scr4_thimble.F_Enable = (data_axis15[1] == 1 ? true : false);
-                        Common.commonClass_scr4_thimble.F_Home = (data_axis15[7] == 1 ? true : false);
+                        Common.commonClass_scr4_thimble.F_Enable = data_axis15[1] == 1;
+                        Common.commonClass_scr4_thimble.F_Home = data_axis15[7] == 1;
                         Common.commonClass_scr4_thimble.F_ErrorCode = _client.ByteTransform.TransUInt32(data_axis15, 188);
-                        Common.commonClass_scr4_thimble.F_Op_M = (data_axis15[189] == 1 ? true : false);
+                        Common.commonClass_scr4_thimble.F_Op_M = data_axis15[189] == 1;
 
                         if (data_axis15[27].ToString() == "1")
                         {
@@ -851,10 +851,10 @@ namespace Module.Plc.ModbusTcp.Tool
                         byte[] data_axis16 = new byte[200];
                         // Station four's up/down block is 4000 to 4199.
                         Array.Copy(read.Content, 4000, data_axis16, 0, 200);
-                        Common.commonClass_scr4_scrubUpDown.F_Svon = (data_axis16[1] == 1 ? true : false);
-                        Common.commonClass_scr4_scrubUpDown.F_Jog_Rev = (data_axis16[4] == 1 ? true : false);
-                        Common.commonClass_scr4_scrubUpDown.F__Reserve3 = (data_axis16[7] == 1 ? true : false);
-                        Common.commonClass_scr4_scrubUpDown.F__Reserve4 = (data_axis16[189] == 1 ? true : false);
+                        Common.commonClass_scr4_scrubUpDown.F_Svon = data_axis16[1] == 1;
+                        Common.commonClass_scr4_scrubUpDown.F_Jog_Rev = data_axis16[4] == 1;
+                        Common.commonClass_scr4_scrubUpDown.F__Reserve3 = data_axis16[7] == 1;
+                        Common.commonClass_scr4_scrubUpDown.F__Reserve4 = data_axis16[189] == 1;
 
                         if (data_axis16[27].ToString() == "1")
                         {
@@ -889,10 +889,10 @@ namespace Module.Plc.ModbusTcp.Tool
                         byte[] data_axis17 = new byte[200];
                         // Station four's left/right block is 4200 to 4399.
                         Array.Copy(read.Content, 4200, data_axis17, 0, 200);
-                        Common.commonClass_scr4_scrubLeftRight.F_Svon = (data_axis17[1] == 1 ? true : false);
-                        Common.commonClass_scr4_scrubLeftRight.F_Jog_Rev = (data_axis17[4] == 1 ? true : false);
-                        Common.commonClass_scr4_scrubLeftRight.F__Reserve3 = (data_axis17[7] == 1 ? true : false);
-                        Common.commonClass_scr4_scrubLeftRight.F__Reserve4 = (data_axis17[189] == 1 ? true : false);
+                        Common.commonClass_scr4_scrubLeftRight.F_Svon = data_axis17[1] == 1;
+                        Common.commonClass_scr4_scrubLeftRight.F_Jog_Rev = data_axis17[4] == 1;
+                        Common.commonClass_scr4_scrubLeftRight.F__Reserve3 = data_axis17[7] == 1;
+                        Common.commonClass_scr4_scrubLeftRight.F__Reserve4 = data_axis17[189] == 1;
                         
 
                         if (data_axis17[27].ToString() == "1")
@@ -927,10 +927,10 @@ namespace Module.Plc.ModbusTcp.Tool
                         byte[] data_axis18 = new byte[200];
                         // Station four's flush block is 4400 to 4599.
                         Array.Copy(read.Content, 4400, data_axis18, 0, 200);
-                        Common.commonClass_scr4_flush.F_Svon = (data_axis18[1] == 1 ? true : false);
-                        Common.commonClass_scr4_flush.F_Jog_Rev = (data_axis18[4] == 1 ? true : false);
-                        Common.commonClass_scr4_flush.F__Reserve3 = (data_axis18[7] == 1 ? true : false);
-                        Common.commonClass_scr4_flush.F__Reserve4 = (data_axis18[189] == 1 ? true : false);
+                        Common.commonClass_scr4_flush.F_Svon = data_axis18[1] == 1;
+                        Common.commonClass_scr4_flush.F_Jog_Rev = data_axis18[4] == 1;
+                        Common.commonClass_scr4_flush.F__Reserve3 = data_axis18[7] == 1;
+                        Common.commonClass_scr4_flush.F__Reserve4 = data_axis18[189] == 1;
 
                         if (data_axis18[27].ToString() == "1")
                         {
@@ -966,32 +966,32 @@ namespace Module.Plc.ModbusTcp.Tool
                         // last byte of the 4800-byte read, so a shorter read length would make
                         // this copy throw.
                         Array.Copy(read.Content, 4600, data_axis19, 0, 200);
-                        Common.commonClass_scr4_valve.F_OverLiftingCylinder = (data_axis19[0] == 1 ? true : false);
-                        Common.commonClass_scr4_valve.F_OverCenterCylinder = (data_axis19[3] == 1 ? true : false);
-                        Common.commonClass_scr4_valve.F_CaptureCupCylinder = (data_axis19[2] == 1 ? true : false);
-                        Common.commonClass_scr4_valve.F_BackQi = (data_axis19[9] == 1 ? true : false);
-                        Common.commonClass_scr4_valve.F_BlowQi = (data_axis19[8] == 1 ? true : false);
-                        Common.commonClass_scr4_valve.F_VacuumSuction = (data_axis19[1] == 1 ? true : false);
-                        Common.commonClass_scr4_valve.F_HighPressureWater = (data_axis19[5] == 1 ? true : false);
-                        Common.commonClass_scr4_valve.F_WaferFlushing = (data_axis19[4] == 1 ? true : false);
-                        Common.commonClass_scr4_valve.F_VacuumBlowing = (data_axis19[7] == 1 ? true : false);
-                        Common.commonClass_scr4_valve.F_VacuumDrainage = (data_axis19[6] == 1 ? true : false);
-                        Common.commonClass_scr4_valve.F_Wash = (data_axis19[11] == 1 ? true : false);
+                        Common.commonClass_scr4_valve.F_OverLiftingCylinder = data_axis19[0] == 1;
+                        Common.commonClass_scr4_valve.F_OverCenterCylinder = data_axis19[3] == 1;
+                        Common.commonClass_scr4_valve.F_CaptureCupCylinder = data_axis19[2] == 1;
+                        Common.commonClass_scr4_valve.F_BackQi = data_axis19[9] == 1;
+                        Common.commonClass_scr4_valve.F_BlowQi = data_axis19[8] == 1;
+                        Common.commonClass_scr4_valve.F_VacuumSuction = data_axis19[1] == 1;
+                        Common.commonClass_scr4_valve.F_HighPressureWater = data_axis19[5] == 1;
+                        Common.commonClass_scr4_valve.F_WaferFlushing = data_axis19[4] == 1;
+                        Common.commonClass_scr4_valve.F_VacuumBlowing = data_axis19[7] == 1;
+                        Common.commonClass_scr4_valve.F_VacuumDrainage = data_axis19[6] == 1;
+                        Common.commonClass_scr4_valve.F_Wash = data_axis19[11] == 1;
 
-                        Common.commonClass_scr4_movement.F_StationSingleAction = (data_axis19[100] == 1 ? true : false);
-                        Common.commonClass_scr4_movement.F_StationRepair = (data_axis19[105] == 1 ? true : false);
+                        Common.commonClass_scr4_movement.F_StationSingleAction = data_axis19[100] == 1;
+                        Common.commonClass_scr4_movement.F_StationRepair = data_axis19[105] == 1;
                         Common.overturn_scr4.F_CurrentLocation = ReadWriteRealStyle(data_axis19, 120);
                         Common.overturn_scr4.F_OverturnLocation = ReadWriteRealStyle(data_axis19, 124);
                         Common.overturn_scr4.F_OverturnSpeed = ReadWriteRealStyle(data_axis19, 128);
                         Common.overturn_scr4.F_HomeSpeed = ReadWriteRealStyle(data_axis19, 132);
                         Common.overturn_scr4.F_HomeShifting = ReadWriteRealStyle(data_axis19, 136);
-                        Common.overturn_scr4.F_ForewardJog = (data_axis19[140] == 1 ? true : false);
-                        Common.overturn_scr4.F_ReversalJog = (data_axis19[141] == 1 ? true : false);
-                        Common.overturn_scr4.F_HandHome = (data_axis19[143] == 1 ? true : false);
-                        Common.overturn_scr4.F_HandOverturn = (data_axis19[142] == 1 ? true : false);
+                        Common.overturn_scr4.F_ForewardJog = data_axis19[140] == 1;
+                        Common.overturn_scr4.F_ReversalJog = data_axis19[141] == 1;
+                        Common.overturn_scr4.F_HandHome = data_axis19[143] == 1;
+                        Common.overturn_scr4.F_HandOverturn = data_axis19[142] == 1;
 
                         // Station four's init flag is at 4701 = 3600 + 1101.
-                        Common.commonClass_scr4_movement.F_StationInitialization = (read.Content[4701] == 1 ? true : false);
+                        Common.commonClass_scr4_movement.F_StationInitialization = read.Content[4701] == 1;
 
                         // The head-change counters are written a third time in this pass from the
                         // same offsets, so the values do not change.
@@ -1059,24 +1059,24 @@ namespace Module.Plc.ModbusTcp.Tool
                             // Size select and single/double-sided are separate bytes of one
                             // register: 519 and 518 for the first cassette, 699 and 698 for the
                             // second.
-                            Common.equipmentSystem.F_Cs1_SizeSelect = (read.Content[519] == 1 ? true : false);
-                            Common.equipmentSystem.F_Cs1_SingleDoubleSided = (read.Content[518] == 1 ? true : false);
+                            Common.equipmentSystem.F_Cs1_SizeSelect = read.Content[519] == 1;
+                            Common.equipmentSystem.F_Cs1_SingleDoubleSided = read.Content[518] == 1;
                             // The operator name is decoded three times from 740 with 20 bytes.
                             // Only the last write, the one that strips "\0", is left after each
                             // pass.
                             Common.equipmentSystem.F_Operator = _client.ByteTransform.TransString(read.Content, 740, 20, Encoding.UTF8);
 
                             Common.equipmentSystem.F_Cs2_WorkRecipeName = _client.ByteTransform.TransString(read.Content, 540, 100, Encoding.UTF8);
-                            Common.equipmentSystem.F_Cs2_SizeSelect = (read.Content[699] == 1 ? true : false);
-                            Common.equipmentSystem.F_Cs2_SingleDoubleSided = (read.Content[698] == 1 ? true : false);
+                            Common.equipmentSystem.F_Cs2_SizeSelect = read.Content[699] == 1;
+                            Common.equipmentSystem.F_Cs2_SingleDoubleSided = read.Content[698] == 1;
                             Common.equipmentSystem.F_Operator = _client.ByteTransform.TransString(read.Content, 740, 20, Encoding.UTF8);
                             
                             // Bytes 800 through 803 are separate system flags. Byte 800 is also
                             // read into Common.allInitialize below.
-                            Common.equipmentSystem.F_illumination = (read.Content[801] == 1 ? true : false);
-                            Common.equipmentSystem.F_initialize = (read.Content[800] == 1 ? true : false);
-                            Common.equipmentSystem.F_ControlMode= (read.Content[803] == 1 ? true : false);
-                            Common.equipmentSystem.F_AlarmSilence = (read.Content[802] == 1 ? true : false);
+                            Common.equipmentSystem.F_illumination = read.Content[801] == 1;
+                            Common.equipmentSystem.F_initialize = read.Content[800] == 1;
+                            Common.equipmentSystem.F_ControlMode= read.Content[803] == 1;
+                            Common.equipmentSystem.F_AlarmSilence = read.Content[802] == 1;
 
                             // The robot basket and slot numbers are read again in the robot
                             // section with the same offsets.
@@ -1227,9 +1227,9 @@ namespace Module.Plc.ModbusTcp.Tool
                             Common.stationCA.face = _client.ByteTransform.TransUInt16(read.Content, 14);
                             // Byte 800 is the same byte as F_initialize above, and byte 269 is the
                             // same byte as the robot init flag below.
-                            Common.allInitialize = (read.Content[800] == 1 ? true : false);
-                            Common.brtInitialize = (read.Content[269] == 1 ? true : false);
-                            Common.caInitialize = (read.Content[21] == 1 ? true : false);
+                            Common.allInitialize = read.Content[800] == 1;
+                            Common.brtInitialize = read.Content[269] == 1;
+                            Common.caInitialize = read.Content[21] == 1;
 
 
                             //ROBOT
@@ -1241,15 +1241,15 @@ namespace Module.Plc.ModbusTcp.Tool
                             Common.stationRobot.DownTrough = _client.ByteTransform.TransUInt16(read.Content, 232);
                             // Robot command flags are one byte each at 260 through 269. Put is at
                             // 260 and take at 261.
-                            Common.stationRobot.F_TakeSlices = (read.Content[261] == 1 ? true : false);
-                            Common.stationRobot.F_PutSlices = (read.Content[260] == 1 ? true : false);
-                            Common.stationRobot.F_Discontinue = (read.Content[263] == 1 ? true : false);
-                            Common.stationRobot.upFingerVacuumSingal = (read.Content[262] == 1 ? true : false);
-                            Common.stationRobot.downFingerVacuumSingal = (read.Content[265] == 1 ? true : false);
-                            Common.stationRobot.F_ClearAllSlices = (read.Content[264] == 1 ? true : false);
-                            Common.stationRobot.F_FlowerBasketAFindSieces = (read.Content[267] == 1 ? true : false);
-                            Common.stationRobot.F_FlowerBasketBFindSieces = (read.Content[266] == 1 ? true : false);
-                            Common.stationRobot.F_RobotInitialization = (read.Content[269] == 1 ? true : false);
+                            Common.stationRobot.F_TakeSlices = read.Content[261] == 1;
+                            Common.stationRobot.F_PutSlices = read.Content[260] == 1;
+                            Common.stationRobot.F_Discontinue = read.Content[263] == 1;
+                            Common.stationRobot.upFingerVacuumSingal = read.Content[262] == 1;
+                            Common.stationRobot.downFingerVacuumSingal = read.Content[265] == 1;
+                            Common.stationRobot.F_ClearAllSlices = read.Content[264] == 1;
+                            Common.stationRobot.F_FlowerBasketAFindSieces = read.Content[267] == 1;
+                            Common.stationRobot.F_FlowerBasketBFindSieces = read.Content[266] == 1;
+                            Common.stationRobot.F_RobotInitialization = read.Content[269] == 1;
                             Common.stationRobot.upFingerLoaction = ReadWriteRealStyle(read.Content, 204);
                             Common.stationRobot.downFingerLoaction = ReadWriteRealStyle(read.Content, 208);
                             Common.stationRobot.rotateLocation = ReadWriteRealStyle(read.Content, 212);
@@ -1270,16 +1270,16 @@ namespace Module.Plc.ModbusTcp.Tool
                             Common.equipmentSystem.F_BrushStandbyClose = _client.ByteTransform.TransUInt16(read.Content, 798);
                             // Byte 804 feeds both Common.arm and Common.opening, so the two always
                             // hold the same value.
-                            Common.arm = (read.Content[804] == 1 ? true : false);
+                            Common.arm = read.Content[804] == 1;
                             // The door guard flags come in byte pairs per register. Cassette one
                             // is 921 and cassette two 920; the scrub stations are 923, 922, 925
                             // and 924.
-                            Common.equipmentSystem.F_Cs1_EntranceGuard = (read.Content[921] == 1 ? true : false);
-                            Common.equipmentSystem.F_Cs2_EntranceGuard = (read.Content[920] == 1 ? true : false);
-                            Common.equipmentSystem.F_Scr1_EntranceGuard = (read.Content[923] == 1 ? true : false);
-                            Common.equipmentSystem.F_Scr2_EntranceGuard = (read.Content[922] == 1 ? true : false);
-                            Common.equipmentSystem.F_Scr3_EntranceGuard = (read.Content[925] == 1 ? true : false);
-                            Common.equipmentSystem.F_Scr4_EntranceGuard = (read.Content[924] == 1 ? true : false);
+                            Common.equipmentSystem.F_Cs1_EntranceGuard = read.Content[921] == 1;
+                            Common.equipmentSystem.F_Cs2_EntranceGuard = read.Content[920] == 1;
+                            Common.equipmentSystem.F_Scr1_EntranceGuard = read.Content[923] == 1;
+                            Common.equipmentSystem.F_Scr2_EntranceGuard = read.Content[922] == 1;
+                            Common.equipmentSystem.F_Scr3_EntranceGuard = read.Content[925] == 1;
+                            Common.equipmentSystem.F_Scr4_EntranceGuard = read.Content[924] == 1;
 
                             //报警部分的寄存器
                             Common.stationCA.caAlarmList1 = _client.ByteTransform.TransUInt16(read.Content, 16);
@@ -1294,11 +1294,11 @@ namespace Module.Plc.ModbusTcp.Tool
                             Common.stationCS2.waferOkCount = _client.ByteTransform.TransUInt16(read.Content, 172);
                             Common.stationCS2.waferNgCount = _client.ByteTransform.TransUInt16(read.Content, 174);
 
-                            Common.stationCA.F_StationInitialization = (read.Content[21] == 1 ? true : false);
-                            Common.stationCA.F_StationSingleAction = (read.Content[20] == 1 ? true : false);
-                            Common.stationCA.F_VacuumSuction = (read.Content[1] == 1 ? true : false);                    // 上料光盘吸附气缸
-                            Common.stationCA.F_BearingPlatformCylinder = (read.Content[0] == 1 ? true : false);          // 承接台气缸     
-                            Common.stationCA.F_TopSidemCylinder = (read.Content[3] == 1 ? true : false);                 // 顶侧气缸  
+                            Common.stationCA.F_StationInitialization = read.Content[21] == 1;
+                            Common.stationCA.F_StationSingleAction = read.Content[20] == 1;
+                            Common.stationCA.F_VacuumSuction = read.Content[1] == 1;                    // 上料光盘吸附气缸
+                            Common.stationCA.F_BearingPlatformCylinder = read.Content[0] == 1;          // 承接台气缸     
+                            Common.stationCA.F_TopSidemCylinder = read.Content[3] == 1;                 // 顶侧气缸  
                             Common.stationRobot.alarmList1 = _client.ByteTransform.TransUInt16(read.Content, 236);       // 报警信息
                             Common.stationRobot.alarmList2 = _client.ByteTransform.TransUInt16(read.Content, 238);       // 报警信息
                             Common.equipmentSystem.sysAlarmList1 = _client.ByteTransform.TransUInt16(read.Content, 336); // 报警信息
@@ -1307,25 +1307,25 @@ namespace Module.Plc.ModbusTcp.Tool
                             // The last write wins, so the cached recipe name is the one with "\0"
                             // removed. Other zero-free parts of the 100 bytes are kept.
                             Common.equipmentSystem.F_Cs1_WorkRecipeName = _client.ByteTransform.TransString(read.Content, 340, 100, Encoding.UTF8).Replace("\0", "");
-                            Common.equipmentSystem.F_Cs1_SizeSelect = (read.Content[519] == 1 ? true : false);
-                            Common.equipmentSystem.F_Cs1_SingleDoubleSided = (read.Content[518] == 1 ? true : false);
+                            Common.equipmentSystem.F_Cs1_SizeSelect = read.Content[519] == 1;
+                            Common.equipmentSystem.F_Cs1_SingleDoubleSided = read.Content[518] == 1;
 
                             Common.equipmentSystem.F_Operator = _client.ByteTransform.TransString(read.Content, 740, 20, Encoding.UTF8);
                             Common.equipmentSystem.F_Cs2_WorkRecipeName = _client.ByteTransform.TransString(read.Content, 540, 100, Encoding.UTF8).Replace("\0", "");
-                            Common.equipmentSystem.F_Cs2_SizeSelect = (read.Content[699] == 1 ? true : false);
-                            Common.equipmentSystem.F_Cs2_SingleDoubleSided = (read.Content[698] == 1 ? true : false);
+                            Common.equipmentSystem.F_Cs2_SizeSelect = read.Content[699] == 1;
+                            Common.equipmentSystem.F_Cs2_SingleDoubleSided = read.Content[698] == 1;
                             Common.equipmentSystem.F_Operator = _client.ByteTransform.TransString(read.Content, 740, 20, Encoding.UTF8).Replace("\0", "");
-                            Common.equipmentSystem.F_ControlMode= (read.Content[803] == 1 ? true : false);
-                            Common.equipmentSystem.F_AlarmSilence = (read.Content[802] == 1 ? true : false);
+                            Common.equipmentSystem.F_ControlMode= read.Content[803] == 1;
+                            Common.equipmentSystem.F_AlarmSilence = read.Content[802] == 1;
                             Common.equipmentSystem.F_SecsControlState = _client.ByteTransform.TransUInt16(read.Content, 792);
                             Common.equipmentSystem.euqipmentState = _client.ByteTransform.TransUInt16(read.Content, 300);
                             Common.equipmentSystem.seceEuqipmentState = _client.ByteTransform.TransUInt16(read.Content, 302);
-                            Common.opening = (read.Content[804] == 1 ? true : false);
+                            Common.opening = read.Content[804] == 1;
 
                             // Basket event bytes are at 880 through 887, in pairs per register.
                             // For basket one: unload at 880, load at 881, end at 882, start at
                             // 883. Basket two uses 884 through 887 in the same order.
-                            Common.equipmentSystem._flowerBasket1_Feeding= (read.Content[881] == 1 ? true : false);
+                            Common.equipmentSystem._flowerBasket1_Feeding= read.Content[881] == 1;
                     
                             // Edge detection: an event is queued only on the pass where the bit is
                             // first seen set. The latch is then cleared and stays cleared while
@@ -1351,7 +1351,7 @@ namespace Module.Plc.ModbusTcp.Tool
                                 allowSendEvent1 = true;
                             }
                             // The same edge rule applies to basket one's unload bit at 880.
-                            Common.equipmentSystem._flowerBasket1_Blanking = (read.Content[880] == 1 ? true : false);
+                            Common.equipmentSystem._flowerBasket1_Blanking = read.Content[880] == 1;
                             if (Common.equipmentSystem._flowerBasket1_Blanking )
                             {
                                 if (allowSendEvent2)
@@ -1366,7 +1366,7 @@ namespace Module.Plc.ModbusTcp.Tool
                                 allowSendEvent2 = true;
                             }
                             // The same edge rule applies to basket one's start bit at 883.
-                            Common.equipmentSystem._flowerBasket1_StartJobs = (read.Content[883] == 1 ? true : false);
+                            Common.equipmentSystem._flowerBasket1_StartJobs = read.Content[883] == 1;
                             if (Common.equipmentSystem._flowerBasket1_StartJobs )
                             {
                                 if (allowSendEvent3)
@@ -1381,7 +1381,7 @@ namespace Module.Plc.ModbusTcp.Tool
                                 allowSendEvent3 = true;
                             }
                             // The same edge rule applies to basket one's end bit at 882.
-                            Common.equipmentSystem._flowerBasket1_EndJobs = (read.Content[882] == 1 ? true : false);
+                            Common.equipmentSystem._flowerBasket1_EndJobs = read.Content[882] == 1;
                             if (Common.equipmentSystem._flowerBasket1_EndJobs )
                             {
                             if (allowSendEvent4)
@@ -1397,7 +1397,7 @@ namespace Module.Plc.ModbusTcp.Tool
                             }
                             // Basket two's load bit is at 885. Its event codes are 3010 to 3013,
                             // with no 3009.
-                            Common.equipmentSystem._flowerBasket2_Feeding = (read.Content[885] == 1 ? true : false);
+                            Common.equipmentSystem._flowerBasket2_Feeding = read.Content[885] == 1;
                             if (Common.equipmentSystem._flowerBasket2_Feeding)
                             {
                             if (allowSendEvent5)
@@ -1412,7 +1412,7 @@ namespace Module.Plc.ModbusTcp.Tool
                                 allowSendEvent5 = true;
                             }
                             // The same edge rule applies to basket two's unload bit at 884.
-                            Common.equipmentSystem._flowerBasket2_Blanking = (read.Content[884] == 1 ? true : false);
+                            Common.equipmentSystem._flowerBasket2_Blanking = read.Content[884] == 1;
                             if (Common.equipmentSystem._flowerBasket2_Blanking)
                             {
                             if (allowSendEvent6)
@@ -1427,7 +1427,7 @@ namespace Module.Plc.ModbusTcp.Tool
                                 allowSendEvent6 = true;
                             }
                             // The same edge rule applies to basket two's start bit at 887.
-                            Common.equipmentSystem._flowerBasket2_StartJobs = (read.Content[887] == 1 ? true : false);
+                            Common.equipmentSystem._flowerBasket2_StartJobs = read.Content[887] == 1;
                             if (Common.equipmentSystem._flowerBasket2_StartJobs)
                             {
                             if (allowSendEvent7)
@@ -1442,7 +1442,7 @@ namespace Module.Plc.ModbusTcp.Tool
                                 allowSendEvent7 = true;
                             }
                             // The same edge rule applies to basket two's end bit at 886.
-                            Common.equipmentSystem._flowerBasket2_EndJobs = (read.Content[886] == 1 ? true : false);
+                            Common.equipmentSystem._flowerBasket2_EndJobs = read.Content[886] == 1;
                             if (Common.equipmentSystem._flowerBasket2_EndJobs)
                             {
                             if (allowSendEvent8)

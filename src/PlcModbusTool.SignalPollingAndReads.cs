@@ -32,13 +32,11 @@ namespace Module.Plc.ModbusTcp.Tool
                     {
                         ushort tray_status_cs1 = _client.ByteTransform.TransUInt16(result_trayStatus.Content, 0); 
                         ushort tray_status_cs2 = _client.ByteTransform.TransUInt16(result_trayStatus.Content, 2);
-                        bool[] cs1_bools = new bool[16];
-                        bool[] cs2_bools = new bool[16];
                         // Each word is split into 16 flags; the code only uses bit 0 for the combo
                         // box, bit 1 for recipe load and bit 3 for recipe load finished, for each
                         // station.
-                        cs1_bools = PlcBitConvert.UInt16ToBoolArray(tray_status_cs1);
-                        cs2_bools = PlcBitConvert.UInt16ToBoolArray(tray_status_cs2);
+                        bool[] cs1_bools = PlcBitConvert.UInt16ToBoolArray(tray_status_cs1);
+                        bool[] cs2_bools = PlcBitConvert.UInt16ToBoolArray(tray_status_cs2);
                         Common.CS1Combox = cs1_bools[0];
                         Common.CS2Combox = cs2_bools[0];
                         Common.CS1RecipeLoad = cs1_bools[1];
@@ -65,18 +63,13 @@ namespace Module.Plc.ModbusTcp.Tool
                                 ushort do1_0_15 = _client.ByteTransform.TransUInt16(result_read_outputs.Content, 4); // Do1.0～Do1.15
                                 ushort do2_0_15 = _client.ByteTransform.TransUInt16(result_read_outputs.Content, 6); // Do2.0～Do2.15
                                 ushort do3_0_15 = _client.ByteTransform.TransUInt16(result_read_outputs.Content, 8); // Do3.0～Do3.15
-                                bool[] result_bool00_15 = new bool[16];
-                                bool[] result_bool16_31 = new bool[16];
-                                bool[] result_bool32_47 = new bool[16];
-                                bool[] result_bool48_63 = new bool[16];
-                                bool[] result_bool64_79 = new bool[16];
                                 // Each array index equals the bit position in its word, so index 0
                                 // is the least significant bit.
-                                result_bool00_15 = PlcBitConvert.UInt16ToBoolArray(host00_15);
-                                result_bool16_31 = PlcBitConvert.UInt16ToBoolArray(host01_16);
-                                result_bool32_47 = PlcBitConvert.UInt16ToBoolArray(do1_0_15);
-                                result_bool48_63 = PlcBitConvert.UInt16ToBoolArray(do2_0_15);
-                                result_bool64_79 = PlcBitConvert.UInt16ToBoolArray(do3_0_15);
+                                bool[] result_bool00_15 = PlcBitConvert.UInt16ToBoolArray(host00_15);
+                                bool[] result_bool16_31 = PlcBitConvert.UInt16ToBoolArray(host01_16);
+                                bool[] result_bool32_47 = PlcBitConvert.UInt16ToBoolArray(do1_0_15);
+                                bool[] result_bool48_63 = PlcBitConvert.UInt16ToBoolArray(do2_0_15);
+                                bool[] result_bool64_79 = PlcBitConvert.UInt16ToBoolArray(do3_0_15);
 
                                 // Array index i goes into field host(i+1), so bit 0 of the first
                                 // word lands in host01 and bit 15 lands in host16.
@@ -178,16 +171,11 @@ namespace Module.Plc.ModbusTcp.Tool
                                 ushort di2_0_15 = _client.ByteTransform.TransUInt16(result_read_inputs.Content, 4);
                                 ushort di3_0_15 = _client.ByteTransform.TransUInt16(result_read_inputs.Content, 6);
                                 ushort di4_0_15 = _client.ByteTransform.TransUInt16(result_read_inputs.Content, 8);
-                                bool[] input_bool00_15 = new bool[16];
-                                bool[] input_bool16_31 = new bool[16];
-                                bool[] input_bool32_47 = new bool[16];
-                                bool[] input_bool48_63 = new bool[16];
-                                bool[] input_bool64_79 = new bool[16];
-                                input_bool00_15 = PlcBitConvert.UInt16ToBoolArray(host_0_15);
-                                input_bool16_31 = PlcBitConvert.UInt16ToBoolArray(di1_0_15);
-                                input_bool32_47 = PlcBitConvert.UInt16ToBoolArray(di2_0_15);
-                                input_bool48_63 = PlcBitConvert.UInt16ToBoolArray(di3_0_15);
-                                input_bool64_79 = PlcBitConvert.UInt16ToBoolArray(di4_0_15);
+                                bool[] input_bool00_15 = PlcBitConvert.UInt16ToBoolArray(host_0_15);
+                                bool[] input_bool16_31 = PlcBitConvert.UInt16ToBoolArray(di1_0_15);
+                                bool[] input_bool32_47 = PlcBitConvert.UInt16ToBoolArray(di2_0_15);
+                                bool[] input_bool48_63 = PlcBitConvert.UInt16ToBoolArray(di3_0_15);
+                                bool[] input_bool64_79 = PlcBitConvert.UInt16ToBoolArray(di4_0_15);
                                 // Here array index i goes into field host(i), so host00 takes bit
                                 // 0, unlike the output mapping above, which starts at host01.
                                 Common.inputSingal.host00 = input_bool00_15[0];
@@ -285,8 +273,7 @@ namespace Module.Plc.ModbusTcp.Tool
                                 if (result_overturn.IsSuccess)
                                 {
                                     ushort overturn_status = _client.ByteTransform.TransUInt16(result_overturn.Content, 0);// scr1_PC需求翻转位置
-                                    bool[] overturn_bools = new bool[16];
-                                    overturn_bools = PlcBitConvert.UInt16ToBoolArray(overturn_status);
+                                    bool[] overturn_bools = PlcBitConvert.UInt16ToBoolArray(overturn_status);
                                     // Each station uses a nibble. In station n the bit 4n-1 is
                                     // F_Sor and bit 4n-2 is F_Spl, so station 1 uses bits 3 and 2
                                     // and station 4 uses bits 15 and 14. The lower two bits of
@@ -723,8 +710,7 @@ namespace Module.Plc.ModbusTcp.Tool
             
             // The value that is returned comes from this bit array, which overwrites
             // modifiedValue, so the mask expression above has no effect on the result.
-            bool[] bits = new bool[16];
-            bits = HexToBoolArray(originalValue);
+            bool[] bits = HexToBoolArray(originalValue);
             // This loop rebuilds the 16 flags least significant bit first from originalValue, so
             // the contents returned by HexToBoolArray are always replaced.
             for (int i = 0; i < 16; i++)

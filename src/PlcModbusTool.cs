@@ -251,7 +251,6 @@ namespace Module.Plc.ModbusTcp.Tool
                         catch (Exception ex)
                         {
                             _connect_state = ConnectState.Disconnected;
-                            string result = ex.ToString();
                             
 
                             // The first failure only stamps the start time; the disconnect alarm
