@@ -123,7 +123,7 @@ namespace Module.Plc.ModbusTcp.Tool
                             Common.commonClass_scr2_flush.F_ActualPosition = ReadWriteRealStyle(read.Content, 2032);
                             Common.stationInfo_scr2.executionSteps = _client.ByteTransform.TransUInt16(read.Content, 2228);
                             // Running time for station two is at 1084 + 1200 = 2284.
-                            Common.stationInfo_scr2.recipeNowTime = ReadUintStyle(read.Content, 2284); ;
+                            Common.stationInfo_scr2.recipeNowTime = ReadUintStyle(read.Content, 2284);
                             //Scr3
                             Common.commonClass_scr2_mainShaft.F_ActualVelocity = ReadWriteRealStyle(read.Content, 1236);
                             // Station three starts at 2400. Its recipe name is at 1040 + 2400 =
@@ -442,41 +442,41 @@ namespace Module.Plc.ModbusTcp.Tool
                         Common.commonClass_scr2_movement.F_StationInitialization = read.Content[2301] == 1;
 
                         //Shift1
-                        byte[] data_axis5 = new byte[200];
+                        byte[] data_scr2_thimble = new byte[200];
                         // Copying 200 bytes from 1400 needs the read to have at least 1600 bytes.
                         // The 4800-byte buffer satisfies that.
-                        Array.Copy(read.Content, 1400, data_axis5, 0, 200);
-                        Common.commonClass_scr2_thimble.F_Enable = data_axis5[1] == 1;
-                        Common.commonClass_scr2_thimble.F_Home = data_axis5[7] == 1;
+                        Array.Copy(read.Content, 1400, data_scr2_thimble, 0, 200);
+                        Common.commonClass_scr2_thimble.F_Enable = data_scr2_thimble[1] == 1;
+                        Common.commonClass_scr2_thimble.F_Home = data_scr2_thimble[7] == 1;
                         // The thimble error code takes four bytes starting at +188 of the copy.
                         // The op-mode byte at +189 overlaps it.
-                        Common.commonClass_scr2_thimble.F_ErrorCode = _client.ByteTransform.TransUInt32(data_axis5, 188);
-                        Common.commonClass_scr2_thimble.F_Op_M = data_axis5[189] == 1;
+                        Common.commonClass_scr2_thimble.F_ErrorCode = _client.ByteTransform.TransUInt32(data_scr2_thimble, 188);
+                        Common.commonClass_scr2_thimble.F_Op_M = data_scr2_thimble[189] == 1;
 
                         // Same limit-flag rule as before: byte 27 and byte 26 of the block, true
                         // only when the value is exactly 1.
-                        Common.commonClass_scr2_thimble.F_Sor = data_axis5[27] == 1;
-                        Common.commonClass_scr2_thimble.F_Spl = data_axis5[26] == 1;
-                        Common.commonClass_scr2_thimble.F_ActualPosition = ReadWriteRealStyle(data_axis5, 32);
-                        Common.commonClass_scr2_thimble.F_Velocity_M4 = ReadWriteRealStyle(data_axis5, 164);
-                        Common.commonClass_scr2_thimble.F_Home_Offset = ReadWriteRealStyle(data_axis5, 68);
-                        Common.commonClass_scr2_thimble.F_Home_Hspeed = ReadWriteRealStyle(data_axis5, 60);
+                        Common.commonClass_scr2_thimble.F_Sor = data_scr2_thimble[27] == 1;
+                        Common.commonClass_scr2_thimble.F_Spl = data_scr2_thimble[26] == 1;
+                        Common.commonClass_scr2_thimble.F_ActualPosition = ReadWriteRealStyle(data_scr2_thimble, 32);
+                        Common.commonClass_scr2_thimble.F_Velocity_M4 = ReadWriteRealStyle(data_scr2_thimble, 164);
+                        Common.commonClass_scr2_thimble.F_Home_Offset = ReadWriteRealStyle(data_scr2_thimble, 68);
+                        Common.commonClass_scr2_thimble.F_Home_Hspeed = ReadWriteRealStyle(data_scr2_thimble, 60);
 
-                        Common.commonClass_scr2_thimble.F_Position_M0 = ReadWriteRealStyle(data_axis5, 108);
-                        Common.commonClass_scr2_thimble.F_Velocity_M0 = ReadWriteRealStyle(data_axis5, 148);
-                        Common.commonClass_scr2_thimble.F_Position_M8 = ReadWriteRealStyle(data_axis5, 140);
-                        Common.commonClass_scr2_thimble.F_Position_M9 = ReadWriteRealStyle(data_axis5, 144);
+                        Common.commonClass_scr2_thimble.F_Position_M0 = ReadWriteRealStyle(data_scr2_thimble, 108);
+                        Common.commonClass_scr2_thimble.F_Velocity_M0 = ReadWriteRealStyle(data_scr2_thimble, 148);
+                        Common.commonClass_scr2_thimble.F_Position_M8 = ReadWriteRealStyle(data_scr2_thimble, 140);
+                        Common.commonClass_scr2_thimble.F_Position_M9 = ReadWriteRealStyle(data_scr2_thimble, 144);
 
                         //Shift2
-                        byte[] data_axis6 = new byte[200];
-                        Array.Copy(read.Content, 1600, data_axis6, 0, 200);
-                        Common.commonClass_scr2_scrubUpDown.F_Svon = data_axis6[1] == 1;
-                        Common.commonClass_scr2_scrubUpDown.F_Jog_Rev = data_axis6[4] == 1;
-                        Common.commonClass_scr2_scrubUpDown.F__Reserve3 = data_axis6[7] == 1;
-                        Common.commonClass_scr2_scrubUpDown.F__Reserve4 = data_axis6[189] == 1;
+                        byte[] data_scr2_scrubUpDown = new byte[200];
+                        Array.Copy(read.Content, 1600, data_scr2_scrubUpDown, 0, 200);
+                        Common.commonClass_scr2_scrubUpDown.F_Svon = data_scr2_scrubUpDown[1] == 1;
+                        Common.commonClass_scr2_scrubUpDown.F_Jog_Rev = data_scr2_scrubUpDown[4] == 1;
+                        Common.commonClass_scr2_scrubUpDown.F__Reserve3 = data_scr2_scrubUpDown[7] == 1;
+                        Common.commonClass_scr2_scrubUpDown.F__Reserve4 = data_scr2_scrubUpDown[189] == 1;
                         // Takes the first 30 bytes of the copy only to read the limit flags at
                         // indexes 26 and 27.
-                        byte[] runState_Scr2_Sds = _client.ByteTransform.TransByte(data_axis6, 0, 30);
+                        byte[] runState_Scr2_Sds = _client.ByteTransform.TransByte(data_scr2_scrubUpDown, 0, 30);
 
                         if (runState_Scr2_Sds[27].ToString() == "1")
                         {
@@ -495,25 +495,25 @@ namespace Module.Plc.ModbusTcp.Tool
                         {
                             Common.commonClass_scr2_scrubUpDown.F_Spl = false;
                         }                           // 负转极限
-                        Common.commonClass_scr2_scrubUpDown.F_ActualPosition = ReadWriteRealStyle(data_axis6, 32);
-                        Common.commonClass_scr2_scrubUpDown.F_Velocity_M4 = ReadWriteRealStyle(data_axis6, 164);
-                        Common.commonClass_scr2_scrubUpDown.F_Home_Offset = ReadWriteRealStyle(data_axis6, 68);
-                        Common.commonClass_scr2_scrubUpDown.F_Home_Hspeed = ReadWriteRealStyle(data_axis6, 60);
+                        Common.commonClass_scr2_scrubUpDown.F_ActualPosition = ReadWriteRealStyle(data_scr2_scrubUpDown, 32);
+                        Common.commonClass_scr2_scrubUpDown.F_Velocity_M4 = ReadWriteRealStyle(data_scr2_scrubUpDown, 164);
+                        Common.commonClass_scr2_scrubUpDown.F_Home_Offset = ReadWriteRealStyle(data_scr2_scrubUpDown, 68);
+                        Common.commonClass_scr2_scrubUpDown.F_Home_Hspeed = ReadWriteRealStyle(data_scr2_scrubUpDown, 60);
 
-                        Common.commonClass_scr2_scrubUpDown.F_Position_M0 = ReadWriteRealStyle(data_axis6, 108);
-                        Common.commonClass_scr2_scrubUpDown.F_Velocity_M0 = ReadWriteRealStyle(data_axis6, 148);
-                        Common.commonClass_scr2_scrubUpDown.F_Velocity_M1 = ReadWriteRealStyle(data_axis6, 152);
-                        Common.commonClass_scr2_scrubUpDown.F_Position_M8 = ReadWriteRealStyle(data_axis6, 140);
-                        Common.commonClass_scr2_scrubUpDown.F_Position_M9 = ReadWriteRealStyle(data_axis6, 144);
+                        Common.commonClass_scr2_scrubUpDown.F_Position_M0 = ReadWriteRealStyle(data_scr2_scrubUpDown, 108);
+                        Common.commonClass_scr2_scrubUpDown.F_Velocity_M0 = ReadWriteRealStyle(data_scr2_scrubUpDown, 148);
+                        Common.commonClass_scr2_scrubUpDown.F_Velocity_M1 = ReadWriteRealStyle(data_scr2_scrubUpDown, 152);
+                        Common.commonClass_scr2_scrubUpDown.F_Position_M8 = ReadWriteRealStyle(data_scr2_scrubUpDown, 140);
+                        Common.commonClass_scr2_scrubUpDown.F_Position_M9 = ReadWriteRealStyle(data_scr2_scrubUpDown, 144);
 
                         // Shift3
-                        byte[] data_axis7 = new byte[200];
-                        Array.Copy(read.Content, 1800, data_axis7, 0, 200);
-                        Common.commonClass_scr2_scrubLeftRight.F_Svon = data_axis7[1] == 1;
-                        Common.commonClass_scr2_scrubLeftRight.F_Jog_Rev = data_axis7[4] == 1;
-                        Common.commonClass_scr2_scrubLeftRight.F__Reserve3 = data_axis7[7] == 1;
-                        Common.commonClass_scr2_scrubLeftRight.F__Reserve4 = data_axis7[189] == 1;
-                        byte[] runState_Scr2_Slr = _client.ByteTransform.TransByte(data_axis7, 0, 30);
+                        byte[] data_scr2_scrubLeftRight = new byte[200];
+                        Array.Copy(read.Content, 1800, data_scr2_scrubLeftRight, 0, 200);
+                        Common.commonClass_scr2_scrubLeftRight.F_Svon = data_scr2_scrubLeftRight[1] == 1;
+                        Common.commonClass_scr2_scrubLeftRight.F_Jog_Rev = data_scr2_scrubLeftRight[4] == 1;
+                        Common.commonClass_scr2_scrubLeftRight.F__Reserve3 = data_scr2_scrubLeftRight[7] == 1;
+                        Common.commonClass_scr2_scrubLeftRight.F__Reserve4 = data_scr2_scrubLeftRight[189] == 1;
+                        byte[] runState_Scr2_Slr = _client.ByteTransform.TransByte(data_scr2_scrubLeftRight, 0, 30);
 
                         if (runState_Scr2_Slr[27].ToString() == "1")
                         {
@@ -533,24 +533,24 @@ namespace Module.Plc.ModbusTcp.Tool
                             Common.commonClass_scr2_scrubLeftRight.F_Spl = false;
                         }
 
-                        Common.commonClass_scr2_scrubLeftRight.F_ActualPosition = ReadWriteRealStyle(data_axis7, 32);
-                        Common.commonClass_scr2_scrubLeftRight.F_Velocity_M4 = ReadWriteRealStyle(data_axis7, 164);
-                        Common.commonClass_scr2_scrubLeftRight.F_Home_Offset = ReadWriteRealStyle(data_axis7, 68);
-                        Common.commonClass_scr2_scrubLeftRight.F_Home_Hspeed = ReadWriteRealStyle(data_axis7, 60);
+                        Common.commonClass_scr2_scrubLeftRight.F_ActualPosition = ReadWriteRealStyle(data_scr2_scrubLeftRight, 32);
+                        Common.commonClass_scr2_scrubLeftRight.F_Velocity_M4 = ReadWriteRealStyle(data_scr2_scrubLeftRight, 164);
+                        Common.commonClass_scr2_scrubLeftRight.F_Home_Offset = ReadWriteRealStyle(data_scr2_scrubLeftRight, 68);
+                        Common.commonClass_scr2_scrubLeftRight.F_Home_Hspeed = ReadWriteRealStyle(data_scr2_scrubLeftRight, 60);
 
-                        Common.commonClass_scr2_scrubLeftRight.F_Position_M0 = ReadWriteRealStyle(data_axis7, 108);
-                        Common.commonClass_scr2_scrubLeftRight.F_Velocity_M0 = ReadWriteRealStyle(data_axis7, 148);
-                        Common.commonClass_scr2_scrubLeftRight.F_Position_M8 = ReadWriteRealStyle(data_axis7, 140);
-                        Common.commonClass_scr2_scrubLeftRight.F_Position_M9 = ReadWriteRealStyle(data_axis7, 144);
+                        Common.commonClass_scr2_scrubLeftRight.F_Position_M0 = ReadWriteRealStyle(data_scr2_scrubLeftRight, 108);
+                        Common.commonClass_scr2_scrubLeftRight.F_Velocity_M0 = ReadWriteRealStyle(data_scr2_scrubLeftRight, 148);
+                        Common.commonClass_scr2_scrubLeftRight.F_Position_M8 = ReadWriteRealStyle(data_scr2_scrubLeftRight, 140);
+                        Common.commonClass_scr2_scrubLeftRight.F_Position_M9 = ReadWriteRealStyle(data_scr2_scrubLeftRight, 144);
 
                         //Shift4
-                        byte[] data_axis8 = new byte[200];
-                        Array.Copy(read.Content, 2000, data_axis8, 0, 200);
-                        Common.commonClass_scr2_flush.F_Svon = data_axis8[1] == 1;
-                        Common.commonClass_scr2_flush.F_Jog_Rev = data_axis8[4] == 1;
-                        Common.commonClass_scr2_flush.F__Reserve3 = data_axis8[7] == 1;
-                        Common.commonClass_scr2_flush.F__Reserve4 = data_axis8[189] == 1;
-                        byte[] runState_Scr2_Flush = _client.ByteTransform.TransByte(data_axis8, 0, 30);
+                        byte[] data_scr2_flush = new byte[200];
+                        Array.Copy(read.Content, 2000, data_scr2_flush, 0, 200);
+                        Common.commonClass_scr2_flush.F_Svon = data_scr2_flush[1] == 1;
+                        Common.commonClass_scr2_flush.F_Jog_Rev = data_scr2_flush[4] == 1;
+                        Common.commonClass_scr2_flush.F__Reserve3 = data_scr2_flush[7] == 1;
+                        Common.commonClass_scr2_flush.F__Reserve4 = data_scr2_flush[189] == 1;
+                        byte[] runState_Scr2_Flush = _client.ByteTransform.TransByte(data_scr2_flush, 0, 30);
 
                         if (runState_Scr2_Flush[27].ToString() == "1")
                         {
@@ -570,46 +570,46 @@ namespace Module.Plc.ModbusTcp.Tool
                             Common.commonClass_scr2_flush.F_Spl = false;
                         }
                         
-                        Common.commonClass_scr2_flush.F_ActualPosition = ReadWriteRealStyle(data_axis8, 32);
-                        Common.commonClass_scr2_flush.F_Velocity_M4 = ReadWriteRealStyle(data_axis8, 164);
-                        Common.commonClass_scr2_flush.F_Home_Offset = ReadWriteRealStyle(data_axis8, 68);
-                        Common.commonClass_scr2_flush.F_Home_Hspeed = ReadWriteRealStyle(data_axis8, 60);
+                        Common.commonClass_scr2_flush.F_ActualPosition = ReadWriteRealStyle(data_scr2_flush, 32);
+                        Common.commonClass_scr2_flush.F_Velocity_M4 = ReadWriteRealStyle(data_scr2_flush, 164);
+                        Common.commonClass_scr2_flush.F_Home_Offset = ReadWriteRealStyle(data_scr2_flush, 68);
+                        Common.commonClass_scr2_flush.F_Home_Hspeed = ReadWriteRealStyle(data_scr2_flush, 60);
 
-                        Common.commonClass_scr2_flush.F_Position_M0 = ReadWriteRealStyle(data_axis8, 108);
-                        Common.commonClass_scr2_flush.F_Velocity_M0 = ReadWriteRealStyle(data_axis8, 148);
-                        Common.commonClass_scr2_flush.F_Position_M8 = ReadWriteRealStyle(data_axis8, 140);
-                        Common.commonClass_scr2_flush.F_Position_M9 = ReadWriteRealStyle(data_axis8, 144);
+                        Common.commonClass_scr2_flush.F_Position_M0 = ReadWriteRealStyle(data_scr2_flush, 108);
+                        Common.commonClass_scr2_flush.F_Velocity_M0 = ReadWriteRealStyle(data_scr2_flush, 148);
+                        Common.commonClass_scr2_flush.F_Position_M8 = ReadWriteRealStyle(data_scr2_flush, 140);
+                        Common.commonClass_scr2_flush.F_Position_M9 = ReadWriteRealStyle(data_scr2_flush, 144);
 
                         //阀状态
-                        byte[] data_axis9 = new byte[200];
+                        byte[] data_scr2_valve = new byte[200];
                         // The 200-byte copy also covers the station info words at 2220 through
                         // 2283. Those are read straight from read.Content above instead.
-                        Array.Copy(read.Content, 2200, data_axis9, 0, 200);
-                        Common.commonClass_scr2_valve.F_OverLiftingCylinder = data_axis9[0] == 1;
-                        Common.commonClass_scr2_valve.F_OverCenterCylinder = data_axis9[3] == 1;
-                        Common.commonClass_scr2_valve.F_CaptureCupCylinder = data_axis9[2] == 1;
-                        Common.commonClass_scr2_valve.F_BackQi = data_axis9[9] == 1;
-                        Common.commonClass_scr2_valve.F_BlowQi = data_axis9[8] == 1;
-                        Common.commonClass_scr2_valve.F_VacuumSuction = data_axis9[1] == 1;
-                        Common.commonClass_scr2_valve.F_HighPressureWater = data_axis9[5] == 1;
-                        Common.commonClass_scr2_valve.F_WaferFlushing = data_axis9[4] == 1;
-                        Common.commonClass_scr2_valve.F_VacuumBlowing = data_axis9[7] == 1;
-                        Common.commonClass_scr2_valve.F_VacuumDrainage = data_axis9[6] == 1;
-                        Common.commonClass_scr2_valve.F_Wash = data_axis9[11] == 1;
+                        Array.Copy(read.Content, 2200, data_scr2_valve, 0, 200);
+                        Common.commonClass_scr2_valve.F_OverLiftingCylinder = data_scr2_valve[0] == 1;
+                        Common.commonClass_scr2_valve.F_OverCenterCylinder = data_scr2_valve[3] == 1;
+                        Common.commonClass_scr2_valve.F_CaptureCupCylinder = data_scr2_valve[2] == 1;
+                        Common.commonClass_scr2_valve.F_BackQi = data_scr2_valve[9] == 1;
+                        Common.commonClass_scr2_valve.F_BlowQi = data_scr2_valve[8] == 1;
+                        Common.commonClass_scr2_valve.F_VacuumSuction = data_scr2_valve[1] == 1;
+                        Common.commonClass_scr2_valve.F_HighPressureWater = data_scr2_valve[5] == 1;
+                        Common.commonClass_scr2_valve.F_WaferFlushing = data_scr2_valve[4] == 1;
+                        Common.commonClass_scr2_valve.F_VacuumBlowing = data_scr2_valve[7] == 1;
+                        Common.commonClass_scr2_valve.F_VacuumDrainage = data_scr2_valve[6] == 1;
+                        Common.commonClass_scr2_valve.F_Wash = data_scr2_valve[11] == 1;
 
                         // Single action at +100 and repair at +105. Station two's init flag at
                         // +101 is read from the full buffer (2301) above.
-                        Common.commonClass_scr2_movement.F_StationSingleAction = data_axis9[100] == 1;
-                        Common.commonClass_scr2_movement.F_StationRepair = data_axis9[105] == 1;
-                        Common.overturn_scr2.F_CurrentLocation = ReadWriteRealStyle(data_axis9, 120);
-                        Common.overturn_scr2.F_OverturnLocation = ReadWriteRealStyle(data_axis9, 124);
-                        Common.overturn_scr2.F_OverturnSpeed = ReadWriteRealStyle(data_axis9, 128);
-                        Common.overturn_scr2.F_HomeSpeed = ReadWriteRealStyle(data_axis9, 132);
-                        Common.overturn_scr2.F_HomeShifting = ReadWriteRealStyle(data_axis9, 136);
-                        Common.overturn_scr2.F_ForewardJog = data_axis9[140] == 1;
-                        Common.overturn_scr2.F_ReversalJog = data_axis9[141] == 1;
-                        Common.overturn_scr2.F_HandHome = data_axis9[143] == 1;
-                        Common.overturn_scr2.F_HandOverturn = data_axis9[142] == 1;
+                        Common.commonClass_scr2_movement.F_StationSingleAction = data_scr2_valve[100] == 1;
+                        Common.commonClass_scr2_movement.F_StationRepair = data_scr2_valve[105] == 1;
+                        Common.overturn_scr2.F_CurrentLocation = ReadWriteRealStyle(data_scr2_valve, 120);
+                        Common.overturn_scr2.F_OverturnLocation = ReadWriteRealStyle(data_scr2_valve, 124);
+                        Common.overturn_scr2.F_OverturnSpeed = ReadWriteRealStyle(data_scr2_valve, 128);
+                        Common.overturn_scr2.F_HomeSpeed = ReadWriteRealStyle(data_scr2_valve, 132);
+                        Common.overturn_scr2.F_HomeShifting = ReadWriteRealStyle(data_scr2_valve, 136);
+                        Common.overturn_scr2.F_ForewardJog = data_scr2_valve[140] == 1;
+                        Common.overturn_scr2.F_ReversalJog = data_scr2_valve[141] == 1;
+                        Common.overturn_scr2.F_HandHome = data_scr2_valve[143] == 1;
+                        Common.overturn_scr2.F_HandOverturn = data_scr2_valve[142] == 1;
 
                         //Shaft3
                         Common.commonClass_scr3_mainShaft.F_Enable = read.Content[2401] == 1;
@@ -622,14 +622,14 @@ namespace Module.Plc.ModbusTcp.Tool
                         Common.commonClass_scr3_mainShaft.F_Sor = read.Content[2427] == 1;
 
                         //Shift1
-                        byte[] data_axis10 = new byte[200];
-                        Array.Copy(read.Content, 2600, data_axis10, 0, 200);
-                        Common.commonClass_scr3_thimble.F_Enable = data_axis10[1] == 1;
-                        Common.commonClass_scr3_thimble.F_Home = data_axis10[7] == 1;
-                        Common.commonClass_scr3_thimble.F_ErrorCode = _client.ByteTransform.TransUInt32(data_axis10, 188);
-                        Common.commonClass_scr3_thimble.F_Op_M = data_axis10[189] == 1;
+                        byte[] data_scr3_thimble = new byte[200];
+                        Array.Copy(read.Content, 2600, data_scr3_thimble, 0, 200);
+                        Common.commonClass_scr3_thimble.F_Enable = data_scr3_thimble[1] == 1;
+                        Common.commonClass_scr3_thimble.F_Home = data_scr3_thimble[7] == 1;
+                        Common.commonClass_scr3_thimble.F_ErrorCode = _client.ByteTransform.TransUInt32(data_scr3_thimble, 188);
+                        Common.commonClass_scr3_thimble.F_Op_M = data_scr3_thimble[189] == 1;
 
-                        if (data_axis10[27].ToString() == "1")
+                        if (data_scr3_thimble[27].ToString() == "1")
                         {
                             Common.commonClass_scr3_thimble.F_Sor = true;
                         }
@@ -638,7 +638,7 @@ namespace Module.Plc.ModbusTcp.Tool
                             Common.commonClass_scr3_thimble.F_Sor = false;
                         }               // 正转极限
 
-                        if (data_axis10[26].ToString() == "1")
+                        if (data_scr3_thimble[26].ToString() == "1")
                         {
                             Common.commonClass_scr3_thimble.F_Spl = true;
                         }
@@ -647,27 +647,27 @@ namespace Module.Plc.ModbusTcp.Tool
                             Common.commonClass_scr3_thimble.F_Spl = false;
                         }                           // 负转极限
 
-                        Common.commonClass_scr3_thimble.F_ActualPosition = ReadWriteRealStyle(data_axis10, 32);
-                        Common.commonClass_scr3_thimble.F_Velocity_M4 = ReadWriteRealStyle(data_axis10, 164);
-                        Common.commonClass_scr3_thimble.F_Home_Offset = ReadWriteRealStyle(data_axis10, 68);
-                        Common.commonClass_scr3_thimble.F_Home_Hspeed = ReadWriteRealStyle(data_axis10, 60);
+                        Common.commonClass_scr3_thimble.F_ActualPosition = ReadWriteRealStyle(data_scr3_thimble, 32);
+                        Common.commonClass_scr3_thimble.F_Velocity_M4 = ReadWriteRealStyle(data_scr3_thimble, 164);
+                        Common.commonClass_scr3_thimble.F_Home_Offset = ReadWriteRealStyle(data_scr3_thimble, 68);
+                        Common.commonClass_scr3_thimble.F_Home_Hspeed = ReadWriteRealStyle(data_scr3_thimble, 60);
 
-                        Common.commonClass_scr3_thimble.F_Position_M0 = ReadWriteRealStyle(data_axis10, 108);
-                        Common.commonClass_scr3_thimble.F_Velocity_M0 = ReadWriteRealStyle(data_axis10, 148);
-                        Common.commonClass_scr3_thimble.F_Position_M8 = ReadWriteRealStyle(data_axis10, 140);
-                        Common.commonClass_scr3_thimble.F_Position_M9 = ReadWriteRealStyle(data_axis10, 144);
+                        Common.commonClass_scr3_thimble.F_Position_M0 = ReadWriteRealStyle(data_scr3_thimble, 108);
+                        Common.commonClass_scr3_thimble.F_Velocity_M0 = ReadWriteRealStyle(data_scr3_thimble, 148);
+                        Common.commonClass_scr3_thimble.F_Position_M8 = ReadWriteRealStyle(data_scr3_thimble, 140);
+                        Common.commonClass_scr3_thimble.F_Position_M9 = ReadWriteRealStyle(data_scr3_thimble, 144);
 
                         //Shift2
-                        byte[] data_axis11 = new byte[200];
+                        byte[] data_scr3_scrubUpDown = new byte[200];
                         // Station three's up/down block is 2800 to 2999. This one is read straight
                         // from the copy without the 30-byte slice; the indexes are the same.
-                        Array.Copy(read.Content, 2800, data_axis11, 0, 200);
-                        Common.commonClass_scr3_scrubUpDown.F_Svon = data_axis11[1] == 1;
-                        Common.commonClass_scr3_scrubUpDown.F_Jog_Rev = data_axis11[4] == 1;
-                        Common.commonClass_scr3_scrubUpDown.F__Reserve3 = data_axis11[7] == 1;
-                        Common.commonClass_scr3_scrubUpDown.F__Reserve4 = data_axis11[189] == 1;
+                        Array.Copy(read.Content, 2800, data_scr3_scrubUpDown, 0, 200);
+                        Common.commonClass_scr3_scrubUpDown.F_Svon = data_scr3_scrubUpDown[1] == 1;
+                        Common.commonClass_scr3_scrubUpDown.F_Jog_Rev = data_scr3_scrubUpDown[4] == 1;
+                        Common.commonClass_scr3_scrubUpDown.F__Reserve3 = data_scr3_scrubUpDown[7] == 1;
+                        Common.commonClass_scr3_scrubUpDown.F__Reserve4 = data_scr3_scrubUpDown[189] == 1;
 
-                        if (data_axis11[27].ToString() == "1")
+                        if (data_scr3_scrubUpDown[27].ToString() == "1")
                         {
                             Common.commonClass_scr3_scrubUpDown.F_Sor = true;
                         }
@@ -676,7 +676,7 @@ namespace Module.Plc.ModbusTcp.Tool
                             Common.commonClass_scr3_scrubUpDown.F_Sor = false;
                         }               // 正转极限
 
-                        if (data_axis11[26].ToString() == "1")
+                        if (data_scr3_scrubUpDown[26].ToString() == "1")
                         {
                             Common.commonClass_scr3_scrubUpDown.F_Spl = true;
                         }
@@ -685,27 +685,27 @@ namespace Module.Plc.ModbusTcp.Tool
                             Common.commonClass_scr3_scrubUpDown.F_Spl = false;
                         }                           // 负转极限
 
-                        Common.commonClass_scr3_scrubUpDown.F_ActualPosition = ReadWriteRealStyle(data_axis11, 32);
-                        Common.commonClass_scr3_scrubUpDown.F_Velocity_M4 = ReadWriteRealStyle(data_axis11, 164);
-                        Common.commonClass_scr3_scrubUpDown.F_Home_Offset = ReadWriteRealStyle(data_axis11, 68);
-                        Common.commonClass_scr3_scrubUpDown.F_Home_Hspeed = ReadWriteRealStyle(data_axis11, 60);
+                        Common.commonClass_scr3_scrubUpDown.F_ActualPosition = ReadWriteRealStyle(data_scr3_scrubUpDown, 32);
+                        Common.commonClass_scr3_scrubUpDown.F_Velocity_M4 = ReadWriteRealStyle(data_scr3_scrubUpDown, 164);
+                        Common.commonClass_scr3_scrubUpDown.F_Home_Offset = ReadWriteRealStyle(data_scr3_scrubUpDown, 68);
+                        Common.commonClass_scr3_scrubUpDown.F_Home_Hspeed = ReadWriteRealStyle(data_scr3_scrubUpDown, 60);
 
-                        Common.commonClass_scr3_scrubUpDown.F_Position_M0 = ReadWriteRealStyle(data_axis11, 108);
-                        Common.commonClass_scr3_scrubUpDown.F_Velocity_M0 = ReadWriteRealStyle(data_axis11, 148);
-                        Common.commonClass_scr3_scrubUpDown.F_Velocity_M1 = ReadWriteRealStyle(data_axis11, 152);
-                        Common.commonClass_scr3_scrubUpDown.F_Position_M8 = ReadWriteRealStyle(data_axis11, 140);
-                        Common.commonClass_scr3_scrubUpDown.F_Position_M9 = ReadWriteRealStyle(data_axis11, 144);
+                        Common.commonClass_scr3_scrubUpDown.F_Position_M0 = ReadWriteRealStyle(data_scr3_scrubUpDown, 108);
+                        Common.commonClass_scr3_scrubUpDown.F_Velocity_M0 = ReadWriteRealStyle(data_scr3_scrubUpDown, 148);
+                        Common.commonClass_scr3_scrubUpDown.F_Velocity_M1 = ReadWriteRealStyle(data_scr3_scrubUpDown, 152);
+                        Common.commonClass_scr3_scrubUpDown.F_Position_M8 = ReadWriteRealStyle(data_scr3_scrubUpDown, 140);
+                        Common.commonClass_scr3_scrubUpDown.F_Position_M9 = ReadWriteRealStyle(data_scr3_scrubUpDown, 144);
 
                         //Shift3
-                        byte[] data_axis12 = new byte[200];
+                        byte[] data_scr3_scrubLeftRight = new byte[200];
                         // Station three's left/right block is 3000 to 3199.
-                        Array.Copy(read.Content, 3000, data_axis12, 0, 200);
-                        Common.commonClass_scr3_scrubLeftRight.F_Svon = data_axis12[1] == 1;
-                        Common.commonClass_scr3_scrubLeftRight.F_Jog_Rev = data_axis12[4] == 1;
-                        Common.commonClass_scr3_scrubLeftRight.F__Reserve3 = data_axis12[7] == 1;
-                        Common.commonClass_scr3_scrubLeftRight.F__Reserve4 = data_axis12[189] == 1;
+                        Array.Copy(read.Content, 3000, data_scr3_scrubLeftRight, 0, 200);
+                        Common.commonClass_scr3_scrubLeftRight.F_Svon = data_scr3_scrubLeftRight[1] == 1;
+                        Common.commonClass_scr3_scrubLeftRight.F_Jog_Rev = data_scr3_scrubLeftRight[4] == 1;
+                        Common.commonClass_scr3_scrubLeftRight.F__Reserve3 = data_scr3_scrubLeftRight[7] == 1;
+                        Common.commonClass_scr3_scrubLeftRight.F__Reserve4 = data_scr3_scrubLeftRight[189] == 1;
 
-                        if (data_axis12[27].ToString() == "1")
+                        if (data_scr3_scrubLeftRight[27].ToString() == "1")
                         {
                             Common.commonClass_scr3_scrubLeftRight.F_Sor = true;
                         }
@@ -714,7 +714,7 @@ namespace Module.Plc.ModbusTcp.Tool
                             Common.commonClass_scr3_scrubLeftRight.F_Sor = false;
                         }
 
-                        if (data_axis12[26].ToString() == "1")
+                        if (data_scr3_scrubLeftRight[26].ToString() == "1")
                         {
                             Common.commonClass_scr3_scrubLeftRight.F_Spl = true;
                         }
@@ -722,26 +722,26 @@ namespace Module.Plc.ModbusTcp.Tool
                         {
                             Common.commonClass_scr3_scrubLeftRight.F_Spl = false;
                         }
-                        Common.commonClass_scr3_scrubLeftRight.F_ActualPosition = ReadWriteRealStyle(data_axis12, 32);
-                        Common.commonClass_scr3_scrubLeftRight.F_Velocity_M4 = ReadWriteRealStyle(data_axis12, 164);
-                        Common.commonClass_scr3_scrubLeftRight.F_Home_Offset = ReadWriteRealStyle(data_axis12, 68);
-                        Common.commonClass_scr3_scrubLeftRight.F_Home_Hspeed = ReadWriteRealStyle(data_axis12, 60);
+                        Common.commonClass_scr3_scrubLeftRight.F_ActualPosition = ReadWriteRealStyle(data_scr3_scrubLeftRight, 32);
+                        Common.commonClass_scr3_scrubLeftRight.F_Velocity_M4 = ReadWriteRealStyle(data_scr3_scrubLeftRight, 164);
+                        Common.commonClass_scr3_scrubLeftRight.F_Home_Offset = ReadWriteRealStyle(data_scr3_scrubLeftRight, 68);
+                        Common.commonClass_scr3_scrubLeftRight.F_Home_Hspeed = ReadWriteRealStyle(data_scr3_scrubLeftRight, 60);
 
-                        Common.commonClass_scr3_scrubLeftRight.F_Position_M0 = ReadWriteRealStyle(data_axis12, 108);
-                        Common.commonClass_scr3_scrubLeftRight.F_Velocity_M0 = ReadWriteRealStyle(data_axis12, 148);
-                        Common.commonClass_scr3_scrubLeftRight.F_Position_M8 = ReadWriteRealStyle(data_axis12, 140);
-                        Common.commonClass_scr3_scrubLeftRight.F_Position_M9 = ReadWriteRealStyle(data_axis12, 144);
+                        Common.commonClass_scr3_scrubLeftRight.F_Position_M0 = ReadWriteRealStyle(data_scr3_scrubLeftRight, 108);
+                        Common.commonClass_scr3_scrubLeftRight.F_Velocity_M0 = ReadWriteRealStyle(data_scr3_scrubLeftRight, 148);
+                        Common.commonClass_scr3_scrubLeftRight.F_Position_M8 = ReadWriteRealStyle(data_scr3_scrubLeftRight, 140);
+                        Common.commonClass_scr3_scrubLeftRight.F_Position_M9 = ReadWriteRealStyle(data_scr3_scrubLeftRight, 144);
 
                         //Shift4
-                        byte[] data_axis13 = new byte[200];
+                        byte[] data_scr3_flush = new byte[200];
                         // Station three's flush block is 3200 to 3399.
-                        Array.Copy(read.Content, 3200, data_axis13, 0, 200);
-                        Common.commonClass_scr3_flush.F_Svon = data_axis13[1] == 1;
-                        Common.commonClass_scr3_flush.F_Jog_Rev = data_axis13[4] == 1;
-                        Common.commonClass_scr3_flush.F__Reserve3 = data_axis13[7] == 1;
-                        Common.commonClass_scr3_flush.F__Reserve4 = data_axis13[189] == 1;
+                        Array.Copy(read.Content, 3200, data_scr3_flush, 0, 200);
+                        Common.commonClass_scr3_flush.F_Svon = data_scr3_flush[1] == 1;
+                        Common.commonClass_scr3_flush.F_Jog_Rev = data_scr3_flush[4] == 1;
+                        Common.commonClass_scr3_flush.F__Reserve3 = data_scr3_flush[7] == 1;
+                        Common.commonClass_scr3_flush.F__Reserve4 = data_scr3_flush[189] == 1;
 
-                        if (data_axis13[27].ToString() == "1")
+                        if (data_scr3_flush[27].ToString() == "1")
                         {
                             Common.commonClass_scr3_flush.F_Sor = true;
                         }
@@ -750,7 +750,7 @@ namespace Module.Plc.ModbusTcp.Tool
                             Common.commonClass_scr3_flush.F_Sor = false;
                         }
 
-                        if (data_axis13[26].ToString() == "1")
+                        if (data_scr3_flush[26].ToString() == "1")
                         {
                             Common.commonClass_scr3_flush.F_Spl = true;
                         }
@@ -759,43 +759,43 @@ namespace Module.Plc.ModbusTcp.Tool
                             Common.commonClass_scr3_flush.F_Spl = false;
                         }
 
-                        Common.commonClass_scr3_flush.F_ActualPosition = ReadWriteRealStyle(data_axis13, 32);
-                        Common.commonClass_scr3_flush.F_Velocity_M4 = ReadWriteRealStyle(data_axis13, 164);
-                        Common.commonClass_scr3_flush.F_Home_Offset = ReadWriteRealStyle(data_axis13, 68);
-                        Common.commonClass_scr3_flush.F_Home_Hspeed = ReadWriteRealStyle(data_axis13, 60);
+                        Common.commonClass_scr3_flush.F_ActualPosition = ReadWriteRealStyle(data_scr3_flush, 32);
+                        Common.commonClass_scr3_flush.F_Velocity_M4 = ReadWriteRealStyle(data_scr3_flush, 164);
+                        Common.commonClass_scr3_flush.F_Home_Offset = ReadWriteRealStyle(data_scr3_flush, 68);
+                        Common.commonClass_scr3_flush.F_Home_Hspeed = ReadWriteRealStyle(data_scr3_flush, 60);
 
-                        Common.commonClass_scr3_flush.F_Position_M0 = ReadWriteRealStyle(data_axis13, 108);
-                        Common.commonClass_scr3_flush.F_Velocity_M0 = ReadWriteRealStyle(data_axis13, 148);
-                        Common.commonClass_scr3_flush.F_Position_M8 = ReadWriteRealStyle(data_axis13, 140);
-                        Common.commonClass_scr3_flush.F_Position_M9 = ReadWriteRealStyle(data_axis13, 144);
+                        Common.commonClass_scr3_flush.F_Position_M0 = ReadWriteRealStyle(data_scr3_flush, 108);
+                        Common.commonClass_scr3_flush.F_Velocity_M0 = ReadWriteRealStyle(data_scr3_flush, 148);
+                        Common.commonClass_scr3_flush.F_Position_M8 = ReadWriteRealStyle(data_scr3_flush, 140);
+                        Common.commonClass_scr3_flush.F_Position_M9 = ReadWriteRealStyle(data_scr3_flush, 144);
 
                         //阀状态
-                        byte[] data_axis14 = new byte[200];
+                        byte[] data_scr3_valve = new byte[200];
                         // Station three's valve and movement block is 3400 to 3599.
-                        Array.Copy(read.Content, 3400, data_axis14, 0, 200);
-                        Common.commonClass_scr3_valve.F_OverLiftingCylinder = data_axis14[0] == 1;
-                        Common.commonClass_scr3_valve.F_OverCenterCylinder = data_axis14[3] == 1;
-                        Common.commonClass_scr3_valve.F_CaptureCupCylinder = data_axis14[2] == 1;
-                        Common.commonClass_scr3_valve.F_BackQi = data_axis14[9] == 1;
-                        Common.commonClass_scr3_valve.F_BlowQi = data_axis14[8] == 1;
-                        Common.commonClass_scr3_valve.F_VacuumSuction = data_axis14[1] == 1;
-                        Common.commonClass_scr3_valve.F_HighPressureWater = data_axis14[5] == 1;
-                        Common.commonClass_scr3_valve.F_WaferFlushing = data_axis14[4] == 1;
-                        Common.commonClass_scr3_valve.F_VacuumBlowing = data_axis14[7] == 1;
-                        Common.commonClass_scr3_valve.F_VacuumDrainage = data_axis14[6] == 1;
-                        Common.commonClass_scr3_valve.F_Wash = data_axis14[11] == 1;
+                        Array.Copy(read.Content, 3400, data_scr3_valve, 0, 200);
+                        Common.commonClass_scr3_valve.F_OverLiftingCylinder = data_scr3_valve[0] == 1;
+                        Common.commonClass_scr3_valve.F_OverCenterCylinder = data_scr3_valve[3] == 1;
+                        Common.commonClass_scr3_valve.F_CaptureCupCylinder = data_scr3_valve[2] == 1;
+                        Common.commonClass_scr3_valve.F_BackQi = data_scr3_valve[9] == 1;
+                        Common.commonClass_scr3_valve.F_BlowQi = data_scr3_valve[8] == 1;
+                        Common.commonClass_scr3_valve.F_VacuumSuction = data_scr3_valve[1] == 1;
+                        Common.commonClass_scr3_valve.F_HighPressureWater = data_scr3_valve[5] == 1;
+                        Common.commonClass_scr3_valve.F_WaferFlushing = data_scr3_valve[4] == 1;
+                        Common.commonClass_scr3_valve.F_VacuumBlowing = data_scr3_valve[7] == 1;
+                        Common.commonClass_scr3_valve.F_VacuumDrainage = data_scr3_valve[6] == 1;
+                        Common.commonClass_scr3_valve.F_Wash = data_scr3_valve[11] == 1;
 
-                        Common.commonClass_scr3_movement.F_StationSingleAction = data_axis14[100] == 1;
-                        Common.commonClass_scr3_movement.F_StationRepair = data_axis14[105] == 1;
-                        Common.overturn_scr3.F_CurrentLocation = ReadWriteRealStyle(data_axis14, 120);
-                        Common.overturn_scr3.F_OverturnLocation = ReadWriteRealStyle(data_axis14, 124);
-                        Common.overturn_scr3.F_OverturnSpeed = ReadWriteRealStyle(data_axis14, 128);
-                        Common.overturn_scr3.F_HomeSpeed = ReadWriteRealStyle(data_axis14, 132);
-                        Common.overturn_scr3.F_HomeShifting = ReadWriteRealStyle(data_axis14, 136);
-                        Common.overturn_scr3.F_ForewardJog = data_axis14[140] == 1;
-                        Common.overturn_scr3.F_ReversalJog = data_axis14[141] == 1;
-                        Common.overturn_scr3.F_HandHome = data_axis14[143] == 1;
-                        Common.overturn_scr3.F_HandOverturn = data_axis14[142] == 1;
+                        Common.commonClass_scr3_movement.F_StationSingleAction = data_scr3_valve[100] == 1;
+                        Common.commonClass_scr3_movement.F_StationRepair = data_scr3_valve[105] == 1;
+                        Common.overturn_scr3.F_CurrentLocation = ReadWriteRealStyle(data_scr3_valve, 120);
+                        Common.overturn_scr3.F_OverturnLocation = ReadWriteRealStyle(data_scr3_valve, 124);
+                        Common.overturn_scr3.F_OverturnSpeed = ReadWriteRealStyle(data_scr3_valve, 128);
+                        Common.overturn_scr3.F_HomeSpeed = ReadWriteRealStyle(data_scr3_valve, 132);
+                        Common.overturn_scr3.F_HomeShifting = ReadWriteRealStyle(data_scr3_valve, 136);
+                        Common.overturn_scr3.F_ForewardJog = data_scr3_valve[140] == 1;
+                        Common.overturn_scr3.F_ReversalJog = data_scr3_valve[141] == 1;
+                        Common.overturn_scr3.F_HandHome = data_scr3_valve[143] == 1;
+                        Common.overturn_scr3.F_HandOverturn = data_scr3_valve[142] == 1;
 
                         // Station three's init flag is at 3501 = 2400 + 1101.
                         Common.commonClass_scr3_movement.F_StationInitialization = read.Content[3501] == 1;
@@ -811,15 +811,15 @@ namespace Module.Plc.ModbusTcp.Tool
                         Common.commonClass_scr4_mainShaft.F_Sor = read.Content[3627] == 1;
 
                         //Shift1
-                        byte[] data_axis15 = new byte[200];
+                        byte[] data_scr4_thimble = new byte[200];
                         // Station four's thimble block is 3800 to 3999.
-                        Array.Copy(read.Content, 3800, data_axis15, 0, 200);
-                        Common.commonClass_scr4_thimble.F_Enable = data_axis15[1] == 1;
-                        Common.commonClass_scr4_thimble.F_Home = data_axis15[7] == 1;
-                        Common.commonClass_scr4_thimble.F_ErrorCode = _client.ByteTransform.TransUInt32(data_axis15, 188);
-                        Common.commonClass_scr4_thimble.F_Op_M = data_axis15[189] == 1;
+                        Array.Copy(read.Content, 3800, data_scr4_thimble, 0, 200);
+                        Common.commonClass_scr4_thimble.F_Enable = data_scr4_thimble[1] == 1;
+                        Common.commonClass_scr4_thimble.F_Home = data_scr4_thimble[7] == 1;
+                        Common.commonClass_scr4_thimble.F_ErrorCode = _client.ByteTransform.TransUInt32(data_scr4_thimble, 188);
+                        Common.commonClass_scr4_thimble.F_Op_M = data_scr4_thimble[189] == 1;
 
-                        if (data_axis15[27].ToString() == "1")
+                        if (data_scr4_thimble[27].ToString() == "1")
                         {
                             Common.commonClass_scr4_thimble.F_Sor = true;
                         }
@@ -828,7 +828,7 @@ namespace Module.Plc.ModbusTcp.Tool
                             Common.commonClass_scr4_thimble.F_Sor = false;
                         }               // 正转极限
 
-                        if (data_axis15[26].ToString() == "1")
+                        if (data_scr4_thimble[26].ToString() == "1")
                         {
                             Common.commonClass_scr4_thimble.F_Spl = true;
                         }
@@ -837,26 +837,26 @@ namespace Module.Plc.ModbusTcp.Tool
                             Common.commonClass_scr4_thimble.F_Spl = false;
                         }                           // 负转极限
 
-                        Common.commonClass_scr4_thimble.F_ActualPosition = ReadWriteRealStyle(data_axis15, 32);
-                        Common.commonClass_scr4_thimble.F_Velocity_M4 = ReadWriteRealStyle(data_axis15, 164);
-                        Common.commonClass_scr4_thimble.F_Home_Offset = ReadWriteRealStyle(data_axis15, 68);
-                        Common.commonClass_scr4_thimble.F_Home_Hspeed = ReadWriteRealStyle(data_axis15, 60);
+                        Common.commonClass_scr4_thimble.F_ActualPosition = ReadWriteRealStyle(data_scr4_thimble, 32);
+                        Common.commonClass_scr4_thimble.F_Velocity_M4 = ReadWriteRealStyle(data_scr4_thimble, 164);
+                        Common.commonClass_scr4_thimble.F_Home_Offset = ReadWriteRealStyle(data_scr4_thimble, 68);
+                        Common.commonClass_scr4_thimble.F_Home_Hspeed = ReadWriteRealStyle(data_scr4_thimble, 60);
 
-                        Common.commonClass_scr4_thimble.F_Position_M0 = ReadWriteRealStyle(data_axis15, 108);
-                        Common.commonClass_scr4_thimble.F_Velocity_M0 = ReadWriteRealStyle(data_axis15, 148);
-                        Common.commonClass_scr4_thimble.F_Position_M8 = ReadWriteRealStyle(data_axis15, 140);
-                        Common.commonClass_scr4_thimble.F_Position_M9 = ReadWriteRealStyle(data_axis15, 144);
+                        Common.commonClass_scr4_thimble.F_Position_M0 = ReadWriteRealStyle(data_scr4_thimble, 108);
+                        Common.commonClass_scr4_thimble.F_Velocity_M0 = ReadWriteRealStyle(data_scr4_thimble, 148);
+                        Common.commonClass_scr4_thimble.F_Position_M8 = ReadWriteRealStyle(data_scr4_thimble, 140);
+                        Common.commonClass_scr4_thimble.F_Position_M9 = ReadWriteRealStyle(data_scr4_thimble, 144);
 
                         //Shift2
-                        byte[] data_axis16 = new byte[200];
+                        byte[] data_scr4_scrubUpDown = new byte[200];
                         // Station four's up/down block is 4000 to 4199.
-                        Array.Copy(read.Content, 4000, data_axis16, 0, 200);
-                        Common.commonClass_scr4_scrubUpDown.F_Svon = data_axis16[1] == 1;
-                        Common.commonClass_scr4_scrubUpDown.F_Jog_Rev = data_axis16[4] == 1;
-                        Common.commonClass_scr4_scrubUpDown.F__Reserve3 = data_axis16[7] == 1;
-                        Common.commonClass_scr4_scrubUpDown.F__Reserve4 = data_axis16[189] == 1;
+                        Array.Copy(read.Content, 4000, data_scr4_scrubUpDown, 0, 200);
+                        Common.commonClass_scr4_scrubUpDown.F_Svon = data_scr4_scrubUpDown[1] == 1;
+                        Common.commonClass_scr4_scrubUpDown.F_Jog_Rev = data_scr4_scrubUpDown[4] == 1;
+                        Common.commonClass_scr4_scrubUpDown.F__Reserve3 = data_scr4_scrubUpDown[7] == 1;
+                        Common.commonClass_scr4_scrubUpDown.F__Reserve4 = data_scr4_scrubUpDown[189] == 1;
 
-                        if (data_axis16[27].ToString() == "1")
+                        if (data_scr4_scrubUpDown[27].ToString() == "1")
                         {
                             Common.commonClass_scr4_scrubUpDown.F_Sor = true;
                         }
@@ -865,7 +865,7 @@ namespace Module.Plc.ModbusTcp.Tool
                             Common.commonClass_scr4_scrubUpDown.F_Sor = false;
                         }               // 正转极限
 
-                        if (data_axis16[26].ToString() == "1")
+                        if (data_scr4_scrubUpDown[26].ToString() == "1")
                         {
                             Common.commonClass_scr4_scrubUpDown.F_Spl = true;
                         }
@@ -874,28 +874,28 @@ namespace Module.Plc.ModbusTcp.Tool
                             Common.commonClass_scr4_scrubUpDown.F_Spl = false;
                         }                           // 负转极限
 
-                        Common.commonClass_scr4_scrubUpDown.F_ActualPosition = ReadWriteRealStyle(data_axis16, 32);
-                        Common.commonClass_scr4_scrubUpDown.F_Velocity_M4 = ReadWriteRealStyle(data_axis16, 164);
-                        Common.commonClass_scr4_scrubUpDown.F_Home_Offset = ReadWriteRealStyle(data_axis16, 68);
-                        Common.commonClass_scr4_scrubUpDown.F_Home_Hspeed = ReadWriteRealStyle(data_axis16, 60);
+                        Common.commonClass_scr4_scrubUpDown.F_ActualPosition = ReadWriteRealStyle(data_scr4_scrubUpDown, 32);
+                        Common.commonClass_scr4_scrubUpDown.F_Velocity_M4 = ReadWriteRealStyle(data_scr4_scrubUpDown, 164);
+                        Common.commonClass_scr4_scrubUpDown.F_Home_Offset = ReadWriteRealStyle(data_scr4_scrubUpDown, 68);
+                        Common.commonClass_scr4_scrubUpDown.F_Home_Hspeed = ReadWriteRealStyle(data_scr4_scrubUpDown, 60);
 
-                        Common.commonClass_scr4_scrubUpDown.F_Position_M0 = ReadWriteRealStyle(data_axis16, 108);
-                        Common.commonClass_scr4_scrubUpDown.F_Velocity_M0 = ReadWriteRealStyle(data_axis16, 148);
-                        Common.commonClass_scr4_scrubUpDown.F_Velocity_M1 = ReadWriteRealStyle(data_axis16, 152);
-                        Common.commonClass_scr4_scrubUpDown.F_Position_M8 = ReadWriteRealStyle(data_axis16, 140);
-                        Common.commonClass_scr4_scrubUpDown.F_Position_M9 = ReadWriteRealStyle(data_axis16, 144);
+                        Common.commonClass_scr4_scrubUpDown.F_Position_M0 = ReadWriteRealStyle(data_scr4_scrubUpDown, 108);
+                        Common.commonClass_scr4_scrubUpDown.F_Velocity_M0 = ReadWriteRealStyle(data_scr4_scrubUpDown, 148);
+                        Common.commonClass_scr4_scrubUpDown.F_Velocity_M1 = ReadWriteRealStyle(data_scr4_scrubUpDown, 152);
+                        Common.commonClass_scr4_scrubUpDown.F_Position_M8 = ReadWriteRealStyle(data_scr4_scrubUpDown, 140);
+                        Common.commonClass_scr4_scrubUpDown.F_Position_M9 = ReadWriteRealStyle(data_scr4_scrubUpDown, 144);
 
                         //Shift3
-                        byte[] data_axis17 = new byte[200];
+                        byte[] data_scr4_scrubLeftRight = new byte[200];
                         // Station four's left/right block is 4200 to 4399.
-                        Array.Copy(read.Content, 4200, data_axis17, 0, 200);
-                        Common.commonClass_scr4_scrubLeftRight.F_Svon = data_axis17[1] == 1;
-                        Common.commonClass_scr4_scrubLeftRight.F_Jog_Rev = data_axis17[4] == 1;
-                        Common.commonClass_scr4_scrubLeftRight.F__Reserve3 = data_axis17[7] == 1;
-                        Common.commonClass_scr4_scrubLeftRight.F__Reserve4 = data_axis17[189] == 1;
+                        Array.Copy(read.Content, 4200, data_scr4_scrubLeftRight, 0, 200);
+                        Common.commonClass_scr4_scrubLeftRight.F_Svon = data_scr4_scrubLeftRight[1] == 1;
+                        Common.commonClass_scr4_scrubLeftRight.F_Jog_Rev = data_scr4_scrubLeftRight[4] == 1;
+                        Common.commonClass_scr4_scrubLeftRight.F__Reserve3 = data_scr4_scrubLeftRight[7] == 1;
+                        Common.commonClass_scr4_scrubLeftRight.F__Reserve4 = data_scr4_scrubLeftRight[189] == 1;
                         
 
-                        if (data_axis17[27].ToString() == "1")
+                        if (data_scr4_scrubLeftRight[27].ToString() == "1")
                         {
                             Common.commonClass_scr4_scrubLeftRight.F_Sor = true;
                         }
@@ -904,7 +904,7 @@ namespace Module.Plc.ModbusTcp.Tool
                             Common.commonClass_scr4_scrubLeftRight.F_Sor = false;
                         }
 
-                        if (data_axis17[26].ToString() == "1")
+                        if (data_scr4_scrubLeftRight[26].ToString() == "1")
                         {
                             Common.commonClass_scr4_scrubLeftRight.F_Spl = true;
                         }
@@ -913,26 +913,26 @@ namespace Module.Plc.ModbusTcp.Tool
                             Common.commonClass_scr4_scrubLeftRight.F_Spl = false;
                         }
                         
-                        Common.commonClass_scr4_scrubLeftRight.F_ActualPosition = ReadWriteRealStyle(data_axis17, 32);
-                        Common.commonClass_scr4_scrubLeftRight.F_Velocity_M4 = ReadWriteRealStyle(data_axis17, 164);
-                        Common.commonClass_scr4_scrubLeftRight.F_Home_Offset = ReadWriteRealStyle(data_axis17, 68);
-                        Common.commonClass_scr4_scrubLeftRight.F_Home_Hspeed = ReadWriteRealStyle(data_axis17, 60);
+                        Common.commonClass_scr4_scrubLeftRight.F_ActualPosition = ReadWriteRealStyle(data_scr4_scrubLeftRight, 32);
+                        Common.commonClass_scr4_scrubLeftRight.F_Velocity_M4 = ReadWriteRealStyle(data_scr4_scrubLeftRight, 164);
+                        Common.commonClass_scr4_scrubLeftRight.F_Home_Offset = ReadWriteRealStyle(data_scr4_scrubLeftRight, 68);
+                        Common.commonClass_scr4_scrubLeftRight.F_Home_Hspeed = ReadWriteRealStyle(data_scr4_scrubLeftRight, 60);
 
-                        Common.commonClass_scr4_scrubLeftRight.F_Position_M0 = ReadWriteRealStyle(data_axis17, 108);
-                        Common.commonClass_scr4_scrubLeftRight.F_Velocity_M0 = ReadWriteRealStyle(data_axis17, 148);
-                        Common.commonClass_scr4_scrubLeftRight.F_Position_M8 = ReadWriteRealStyle(data_axis17, 140);
-                        Common.commonClass_scr4_scrubLeftRight.F_Position_M9 = ReadWriteRealStyle(data_axis17, 144);
+                        Common.commonClass_scr4_scrubLeftRight.F_Position_M0 = ReadWriteRealStyle(data_scr4_scrubLeftRight, 108);
+                        Common.commonClass_scr4_scrubLeftRight.F_Velocity_M0 = ReadWriteRealStyle(data_scr4_scrubLeftRight, 148);
+                        Common.commonClass_scr4_scrubLeftRight.F_Position_M8 = ReadWriteRealStyle(data_scr4_scrubLeftRight, 140);
+                        Common.commonClass_scr4_scrubLeftRight.F_Position_M9 = ReadWriteRealStyle(data_scr4_scrubLeftRight, 144);
 
                         //Shift4
-                        byte[] data_axis18 = new byte[200];
+                        byte[] data_scr4_flush = new byte[200];
                         // Station four's flush block is 4400 to 4599.
-                        Array.Copy(read.Content, 4400, data_axis18, 0, 200);
-                        Common.commonClass_scr4_flush.F_Svon = data_axis18[1] == 1;
-                        Common.commonClass_scr4_flush.F_Jog_Rev = data_axis18[4] == 1;
-                        Common.commonClass_scr4_flush.F__Reserve3 = data_axis18[7] == 1;
-                        Common.commonClass_scr4_flush.F__Reserve4 = data_axis18[189] == 1;
+                        Array.Copy(read.Content, 4400, data_scr4_flush, 0, 200);
+                        Common.commonClass_scr4_flush.F_Svon = data_scr4_flush[1] == 1;
+                        Common.commonClass_scr4_flush.F_Jog_Rev = data_scr4_flush[4] == 1;
+                        Common.commonClass_scr4_flush.F__Reserve3 = data_scr4_flush[7] == 1;
+                        Common.commonClass_scr4_flush.F__Reserve4 = data_scr4_flush[189] == 1;
 
-                        if (data_axis18[27].ToString() == "1")
+                        if (data_scr4_flush[27].ToString() == "1")
                         {
                             Common.commonClass_scr4_flush.F_Sor = true;
                         }
@@ -941,7 +941,7 @@ namespace Module.Plc.ModbusTcp.Tool
                             Common.commonClass_scr4_flush.F_Sor = false;
                         }
 
-                        if (data_axis18[26].ToString() == "1")
+                        if (data_scr4_flush[26].ToString() == "1")
                         {
                             Common.commonClass_scr4_flush.F_Spl = true;
                         }
@@ -950,45 +950,45 @@ namespace Module.Plc.ModbusTcp.Tool
                             Common.commonClass_scr4_flush.F_Spl = false;
                         }
                         
-                        Common.commonClass_scr4_flush.F_ActualPosition = ReadWriteRealStyle(data_axis18, 32);
-                        Common.commonClass_scr4_flush.F_Velocity_M4 = ReadWriteRealStyle(data_axis18, 164);
-                        Common.commonClass_scr4_flush.F_Home_Offset = ReadWriteRealStyle(data_axis18, 68);
-                        Common.commonClass_scr4_flush.F_Home_Hspeed = ReadWriteRealStyle(data_axis18, 60);
+                        Common.commonClass_scr4_flush.F_ActualPosition = ReadWriteRealStyle(data_scr4_flush, 32);
+                        Common.commonClass_scr4_flush.F_Velocity_M4 = ReadWriteRealStyle(data_scr4_flush, 164);
+                        Common.commonClass_scr4_flush.F_Home_Offset = ReadWriteRealStyle(data_scr4_flush, 68);
+                        Common.commonClass_scr4_flush.F_Home_Hspeed = ReadWriteRealStyle(data_scr4_flush, 60);
 
-                        Common.commonClass_scr4_flush.F_Position_M0 = ReadWriteRealStyle(data_axis18, 108);
-                        Common.commonClass_scr4_flush.F_Velocity_M0 = ReadWriteRealStyle(data_axis18, 148);
-                        Common.commonClass_scr4_flush.F_Position_M8 = ReadWriteRealStyle(data_axis18, 140);
-                        Common.commonClass_scr4_flush.F_Position_M9 = ReadWriteRealStyle(data_axis18, 144);
+                        Common.commonClass_scr4_flush.F_Position_M0 = ReadWriteRealStyle(data_scr4_flush, 108);
+                        Common.commonClass_scr4_flush.F_Velocity_M0 = ReadWriteRealStyle(data_scr4_flush, 148);
+                        Common.commonClass_scr4_flush.F_Position_M8 = ReadWriteRealStyle(data_scr4_flush, 140);
+                        Common.commonClass_scr4_flush.F_Position_M9 = ReadWriteRealStyle(data_scr4_flush, 144);
 
                         //阀
-                        byte[] data_axis19 = new byte[200];
+                        byte[] data_scr4_valve = new byte[200];
                         // Station four's valve and movement block is 4600 to 4799. It ends on the
                         // last byte of the 4800-byte read, so a shorter read length would make
                         // this copy throw.
-                        Array.Copy(read.Content, 4600, data_axis19, 0, 200);
-                        Common.commonClass_scr4_valve.F_OverLiftingCylinder = data_axis19[0] == 1;
-                        Common.commonClass_scr4_valve.F_OverCenterCylinder = data_axis19[3] == 1;
-                        Common.commonClass_scr4_valve.F_CaptureCupCylinder = data_axis19[2] == 1;
-                        Common.commonClass_scr4_valve.F_BackQi = data_axis19[9] == 1;
-                        Common.commonClass_scr4_valve.F_BlowQi = data_axis19[8] == 1;
-                        Common.commonClass_scr4_valve.F_VacuumSuction = data_axis19[1] == 1;
-                        Common.commonClass_scr4_valve.F_HighPressureWater = data_axis19[5] == 1;
-                        Common.commonClass_scr4_valve.F_WaferFlushing = data_axis19[4] == 1;
-                        Common.commonClass_scr4_valve.F_VacuumBlowing = data_axis19[7] == 1;
-                        Common.commonClass_scr4_valve.F_VacuumDrainage = data_axis19[6] == 1;
-                        Common.commonClass_scr4_valve.F_Wash = data_axis19[11] == 1;
+                        Array.Copy(read.Content, 4600, data_scr4_valve, 0, 200);
+                        Common.commonClass_scr4_valve.F_OverLiftingCylinder = data_scr4_valve[0] == 1;
+                        Common.commonClass_scr4_valve.F_OverCenterCylinder = data_scr4_valve[3] == 1;
+                        Common.commonClass_scr4_valve.F_CaptureCupCylinder = data_scr4_valve[2] == 1;
+                        Common.commonClass_scr4_valve.F_BackQi = data_scr4_valve[9] == 1;
+                        Common.commonClass_scr4_valve.F_BlowQi = data_scr4_valve[8] == 1;
+                        Common.commonClass_scr4_valve.F_VacuumSuction = data_scr4_valve[1] == 1;
+                        Common.commonClass_scr4_valve.F_HighPressureWater = data_scr4_valve[5] == 1;
+                        Common.commonClass_scr4_valve.F_WaferFlushing = data_scr4_valve[4] == 1;
+                        Common.commonClass_scr4_valve.F_VacuumBlowing = data_scr4_valve[7] == 1;
+                        Common.commonClass_scr4_valve.F_VacuumDrainage = data_scr4_valve[6] == 1;
+                        Common.commonClass_scr4_valve.F_Wash = data_scr4_valve[11] == 1;
 
-                        Common.commonClass_scr4_movement.F_StationSingleAction = data_axis19[100] == 1;
-                        Common.commonClass_scr4_movement.F_StationRepair = data_axis19[105] == 1;
-                        Common.overturn_scr4.F_CurrentLocation = ReadWriteRealStyle(data_axis19, 120);
-                        Common.overturn_scr4.F_OverturnLocation = ReadWriteRealStyle(data_axis19, 124);
-                        Common.overturn_scr4.F_OverturnSpeed = ReadWriteRealStyle(data_axis19, 128);
-                        Common.overturn_scr4.F_HomeSpeed = ReadWriteRealStyle(data_axis19, 132);
-                        Common.overturn_scr4.F_HomeShifting = ReadWriteRealStyle(data_axis19, 136);
-                        Common.overturn_scr4.F_ForewardJog = data_axis19[140] == 1;
-                        Common.overturn_scr4.F_ReversalJog = data_axis19[141] == 1;
-                        Common.overturn_scr4.F_HandHome = data_axis19[143] == 1;
-                        Common.overturn_scr4.F_HandOverturn = data_axis19[142] == 1;
+                        Common.commonClass_scr4_movement.F_StationSingleAction = data_scr4_valve[100] == 1;
+                        Common.commonClass_scr4_movement.F_StationRepair = data_scr4_valve[105] == 1;
+                        Common.overturn_scr4.F_CurrentLocation = ReadWriteRealStyle(data_scr4_valve, 120);
+                        Common.overturn_scr4.F_OverturnLocation = ReadWriteRealStyle(data_scr4_valve, 124);
+                        Common.overturn_scr4.F_OverturnSpeed = ReadWriteRealStyle(data_scr4_valve, 128);
+                        Common.overturn_scr4.F_HomeSpeed = ReadWriteRealStyle(data_scr4_valve, 132);
+                        Common.overturn_scr4.F_HomeShifting = ReadWriteRealStyle(data_scr4_valve, 136);
+                        Common.overturn_scr4.F_ForewardJog = data_scr4_valve[140] == 1;
+                        Common.overturn_scr4.F_ReversalJog = data_scr4_valve[141] == 1;
+                        Common.overturn_scr4.F_HandHome = data_scr4_valve[143] == 1;
+                        Common.overturn_scr4.F_HandOverturn = data_scr4_valve[142] == 1;
 
                         // Station four's init flag is at 4701 = 3600 + 1101.
                         Common.commonClass_scr4_movement.F_StationInitialization = read.Content[4701] == 1;
